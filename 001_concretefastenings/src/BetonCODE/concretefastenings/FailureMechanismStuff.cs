@@ -1,0 +1,19 @@
+using concretefastenings;
+
+namespace concretefastenings
+{
+    public enum FailureMechanism
+    {
+        StaalBreukTrek,
+        StaalBreukAfschuiven,
+        Uittrekken,
+        Betonkegelbreuk,
+        BetonAchterUitbreken,
+        BetonRandBreuk,
+        Splijten,
+        ZijdelingsUitbreken,
+        BetonVerbrijzelen,
+        CombinatieTrekEnDwarskracht
+    }
+
+}

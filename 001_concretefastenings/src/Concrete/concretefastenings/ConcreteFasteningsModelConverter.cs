@@ -1,0 +1,49 @@
+using System;
+using SytaRel;
+
+namespace concretefastenings
+{
+    public class ConcreteFasteningsModelConverter
+    {
+        public static void Convert(object fromModel, out object toModel)
+        {
+            CUR25Model cur25model = fromModel as CUR25Model;
+            if (cur25model != null)
+            {
+                toModel = new EN1992_4_2Model();
+                ConcreteFasteningModel cfmodel = cur25model as ConcreteFasteningModel;
+                object toModelCopy =  SytaRel.ObjectCloner.MakeCopyOf(cfmodel);
+                if (toModelCopy != null)
+                {
+                    if (toModel is ConcreteFasteningModel)
+                    {
+                        toModel = toModelCopy;
+                        return;
+                    }
+                }
+                
+            }
+            EN1992_4_2Model en1992_4_2Model = fromModel as EN1992_4_2Model;
+            if (en1992_4_2Model != null)
+            {
+                toModel = new CUR25Model();
+                ConcreteFasteningModel cfmodel = en1992_4_2Model as ConcreteFasteningModel;
+                object toModelCopy =  SytaRel.ObjectCloner.MakeCopyOf(cfmodel);
+                ConcreteFasteningModel toModelCopy2 = toModelCopy as ConcreteFasteningModel;
+                if (toModelCopy2 != null)
+                {
+                    if (toModel is ConcreteFasteningModel )
+                    {
+                        toModel = toModelCopy2;
+                        return;
+                    }
+                }
+                
+            }
+            else
+            {
+                toModel = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace concretefasteningsprinter
+{
+    public enum typeOutput
+    {
+        Print,
+        Preview,
+        Text,
+        Rtf,
+    }
+}

@@ -1,0 +1,9 @@
+namespace concretefasteningsprinter
+{
+    public enum TypeFirma
+    {
+        Soldarix,
+        SoldarixZenmevel,
+        Zenmevel,
+    }
+}

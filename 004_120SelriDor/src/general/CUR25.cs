@@ -1,0 +1,1 @@
+using System;using System.Collections.Generic;using System.Linq;using System.Text;namespace cur25{public enum CUR25LoadingType{Trek,Afschuiving}public enum CUR25AnchorType{Ingestort,MomentgecontroleerdNietAchterInsnijdend,Lijmanker}public enum figuur24{ongewapend,randstaaf_ds_12_mm,randstaaf_en_beugels_hoh_100mm,wapeningsnet_ds_8mm}}

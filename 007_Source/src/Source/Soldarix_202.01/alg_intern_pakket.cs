@@ -1,0 +1,6 @@
+namespace BRAVEREL
+{
+    public class tspakket
+    {
+    }
+}
