@@ -1,4 +1,5 @@
 using System;
+using cur25;
 
 namespace concretefastenings
 {

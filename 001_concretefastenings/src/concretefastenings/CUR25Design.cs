@@ -7,7 +7,6 @@ using concretefastenings;
 using VelreRa;
 using concretefasteningsHelper;
 
-using TSCORutilities;
 using BRAVEREL;
 using RENVOTRO32_TWUTL;
 using RENVOTRO32_TWBET5;
@@ -82,7 +81,7 @@ namespace concretefastenings
         public CUR25Design(CUR25Model cur25model)
         {
             this._model = cur25model;
-            this._anker = (Anker)_model.Ankers[0];
+            this._anker = (Fastener)_model.Ankers[0];
             Initialize_CUR25();
         }
 
@@ -156,7 +155,7 @@ namespace concretefastenings
 
             BoltsAndEdgesHelper boltsandedgeshelper = new BoltsAndEdgesHelper(afstanden,edges);
 
-            _cur25_8_2_1_4 = new cur25.CUR25_8_2_1_4(boltsandedgeshelper, CUR25AnchorType.SHOKHOLSANKER,afstanden, edges, _model.Ankers.Count, _f_ck, _model.Betongescheurd, _anker.BoltProperties.EffectiveLength, this._e_N);
+            _cur25_8_2_1_4 = new cur25.CUR25_8_2_1_4(boltsandedgeshelper, CUR25AnchorType.Ingestort,afstanden, edges, _model.Ankers.Count, _f_ck, _model.Betongescheurd, _anker.BoltProperties.EffectiveLength, this._e_N);
             _N_Rd_c = _cur25_8_2_1_4.N_Rk_c / _cur25_6_4_1.Gamma_M_c;
 
 
@@ -164,7 +163,7 @@ namespace concretefastenings
             if (this._stopDesign) return;
 
             CUR25Model cur25model = this._model as CUR25Model;
-            _cur25_8_2_1_5 = new CUR25_8_2_1_5(boltsandedgeshelper, CUR25AnchorType.SHOKHOLSANKER, afstanden, edges, 
+            _cur25_8_2_1_5 = new CUR25_8_2_1_5(boltsandedgeshelper, CUR25AnchorType.Ingestort, afstanden, edges, 
                                                this._model.Ankers.Count, this._model.ConcretePlate.HoogteBeton,
                                                this._anker.BoltProperties.EffectiveLength, _cur25_8_2_1_4,this.Cur25_6_3_3);
             if (_cur25_8_2_1_5.NoNeedForSplitCalculation)
@@ -178,7 +177,7 @@ namespace concretefastenings
                 if (this._stopDesign) return;
             }
 
-            _cur25_8_2_1_6 = new CUR25_8_2_1_6(CUR25AnchorType.SHOKHOLSANKER, boltsandedgeshelper, _f_ck, _model.Betongescheurd, _anker.BoltProperties.EffectiveLength, this._model.ConcretePlate.HoogteBeton,this._anker.BoltProperties.Diameter,this._anker.BoltProperties.JawSize, this._e_N);
+            _cur25_8_2_1_6 = new CUR25_8_2_1_6(CUR25AnchorType.Ingestort, boltsandedgeshelper, _f_ck, _model.Betongescheurd, _anker.BoltProperties.EffectiveLength, this._model.ConcretePlate.HoogteBeton,this._anker.BoltProperties.Diameter,this._anker.BoltProperties.JawSize, this._e_N);
             double minUc = double.MaxValue;
 
             _needforcheck_8_2_1_6 = false;
@@ -306,7 +305,7 @@ namespace concretefastenings
             _cur25_6_3_3.DetermineMinimumDistances(_anker.BoltProperties.Diameter, (figuur24)cur25model.Figuur24, _anker.BoltProperties.EffectiveLength, _model.AnkerProperties.ThicknessAnchorHead, _model.ConcretePlate.Dekking);
 
             string knoopnummer;
-            if (cur25model.Figuur24 == CUR25Model.fig24.Bevestiging_direct_tegen_oppervlak)
+            if (cur25model.Figuur24 == (int)figuur24.ongewapend)
             {
                 knoopnummer = "8.2.1.5"; 
             }
@@ -349,20 +348,20 @@ namespace concretefastenings
         
         private void RetrieveSteelSafeties()
         {
-            _cur25_6_4_2 = new CUR25_6_4_2(CUR25LoadingType.NORMAL, _model.Ankers[0].BoltProperties.BoltSteel.f_yk, _model.Ankers[0].BoltProperties.BoltSteel.f_uk);
+            _cur25_6_4_2 = new CUR25_6_4_2(CUR25LoadingType.Trek, _model.Ankers[0].BoltProperties.BoltSteel.f_yk, _model.Ankers[0].BoltProperties.BoltSteel.f_uk);
             _gamma_Ms_tension_bolt = _cur25_6_4_2.Gamma_M_s;
-            _cur25_6_4_2.Loadingtype = CUR25LoadingType.UIT_VLAK;
+            _cur25_6_4_2.Loadingtype = CUR25LoadingType.Afschuiving;
             _gamma_Ms_shear_bolt = _cur25_6_4_2.Gamma_M_s;
 
-            _cur25_6_4_2 = new CUR25_6_4_2(CUR25LoadingType.NORMAL, _model.Ankers[0].BoltProperties.ConnectorSteel.f_yk, _model.Ankers[0].BoltProperties.ConnectorSteel.f_uk);
+            _cur25_6_4_2 = new CUR25_6_4_2(CUR25LoadingType.Trek, _model.Ankers[0].BoltProperties.ConnectorSteel.f_yk, _model.Ankers[0].BoltProperties.ConnectorSteel.f_uk);
             _gamma_Ms_tension_connector = _cur25_6_4_2.Gamma_M_s;
-            _cur25_6_4_2.Loadingtype = CUR25LoadingType.UIT_VLAK;
+            _cur25_6_4_2.Loadingtype = CUR25LoadingType.Afschuiving;
             _gamma_Ms_shear_connector = _cur25_6_4_2.Gamma_M_s;
         }
 
         private void RetrieveConcreteSafety()
         {
-            _cur25_6_4_1 = new CUR25_6_4_1(CUR25LoadingType.NORMAL);
+            _cur25_6_4_1 = new CUR25_6_4_1(CUR25LoadingType.Trek);
             _gamma_Mcb_tension = _cur25_6_4_1.Gamma_M_cb;
         }
 

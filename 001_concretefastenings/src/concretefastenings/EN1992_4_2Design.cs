@@ -237,7 +237,7 @@ namespace concretefastenings
                 this._model.CalculateAfstanden(out afstanden, out hoeken);
 
                 BoltsAndEdgesHelper helper = new BoltsAndEdgesHelper(afstanden, hoeken);
-                this._en199242_6_2_5 = new EN1992_4_2_A6_2_5(helper, EN1992_4_1AnchorType.NotPreloadedStud, afstanden, hoeken,
+                this._en199242_6_2_5 = new EN1992_4_2_A6_2_5(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, hoeken,
                                     this._model.Ankers.Count, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength, this._e_N);
                 this._N_Rd_c = this._en199242_6_2_5.N_Rk_c / this._en199242_4_4_3_1_2.Gamma_M_c;
                 this._concreteConeUC.SetUnityCheck("6.2.5", FailureMechanism.Betonkegelbreuk, this._N_Rd_c, this._N_g_Ed);
@@ -245,7 +245,7 @@ namespace concretefastenings
                 if (this._stopDesign) return;
 
                 EN1992_4_2Model model = this._model as EN1992_4_2Model;
-                this._en199242_6_2_6 = new EN1992_4_2_A6_2_6(helper, EN1992_4_1AnchorType.NotPreloadedStud, afstanden, hoeken,
+                this._en199242_6_2_6 = new EN1992_4_2_A6_2_6(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, hoeken,
                                     this._model.Ankers.Count, this._model.ConcretePlate.HoogteBeton,
                                     this._anker.BoltProperties.EffectiveLength, this._en199242_6_2_4, this._en199242_6_2_5, this._cur25_6_3_3);
                 if (!this._en199242_6_2_6.NoNeedForSplitCalculation)
@@ -257,7 +257,7 @@ namespace concretefastenings
                 else
                     this._splittingUC.SetUnityCheck("6.2.6", FailureMechanism.Splijten, texNVT, texNVT, texNVT);
 
-                this._en199242_6_2_7 = new EN1992_4_2_A6_2_7(EN1992_4_1AnchorType.NotPreloadedStud, helper, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength,
+                this._en199242_6_2_7 = new EN1992_4_2_A6_2_7(EN1992_4_1AnchorType.CastInPlace, helper, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength,
                                                         this._model.ConcretePlate.HoogteBeton, this._anker.BoltProperties.Diameter, this._anker.BoltProperties.JawSize, this._e_N);
                 double mindummy = double.MaxValue;
                 this._needforcheck_6_2_7 = false;
@@ -403,15 +403,15 @@ namespace concretefastenings
         /// </summary>
         private void RetrieveSteelSafeties()
         {
-            this._en199241_4_4_3_1_1 = new EN1992_4_1_A4_4_3_1_1(EN1992_4_1_LoadingType.ElasticCalculation, this._model.Ankers[0].BoltProperties.BoltSteel.f_yk, this._model.Ankers[0].BoltProperties.BoltSteel.f_uk);
+            this._en199241_4_4_3_1_1 = new EN1992_4_1_A4_4_3_1_1(EN1992_4_1_LoadingType.Tensile, this._model.Ankers[0].BoltProperties.BoltSteel.f_yk, this._model.Ankers[0].BoltProperties.BoltSteel.f_uk);
             this._gamma_Ms_tension_bolt = this._en199241_4_4_3_1_1.Gamma_M_s;
 
-            this._en199241_4_4_3_1_1.Loadingtype = EN1992_4_1_LoadingType.NLFEM;
+            this._en199241_4_4_3_1_1.Loadingtype = EN1992_4_1_LoadingType.Shear;
             this._gamma_Ms_shear_bolt = this._en199241_4_4_3_1_1.Gamma_M_s;
 
-            this._en199241_4_4_3_1_1 = new EN1992_4_1_A4_4_3_1_1(EN1992_4_1_LoadingType.ElasticCalculation, this._model.Ankers[0].BoltProperties.ConnectorSteel.f_yk, this._model.Ankers[0].BoltProperties.ConnectorSteel.f_uk);
+            this._en199241_4_4_3_1_1 = new EN1992_4_1_A4_4_3_1_1(EN1992_4_1_LoadingType.Tensile, this._model.Ankers[0].BoltProperties.ConnectorSteel.f_yk, this._model.Ankers[0].BoltProperties.ConnectorSteel.f_uk);
             this._gamma_Ms_tension_connector = this._en199241_4_4_3_1_1.Gamma_M_s;
-            this._en199241_4_4_3_1_1.Loadingtype = EN1992_4_1_LoadingType.NLFEM;
+            this._en199241_4_4_3_1_1.Loadingtype = EN1992_4_1_LoadingType.Shear;
             this._gamma_Ms_shear_connector = this._en199241_4_4_3_1_1.Gamma_M_s;
         }
 
@@ -420,7 +420,7 @@ namespace concretefastenings
         /// </summary>
         private void RetrieveConcreteSafety()
         {
-            this._en199242_4_4_3_1_2 = new EN1992_4_1_A4_4_3_1_2(EN1992_4_1_LoadingType.ElasticCalculation);
+            this._en199242_4_4_3_1_2 = new EN1992_4_1_A4_4_3_1_2(EN1992_4_1_LoadingType.Tensile);
             this._gamma_Mc_tension = this._en199242_4_4_3_1_2.Gamma_M_c;
         }
         #endregion

@@ -132,7 +132,7 @@ namespace concretefastenings
                 double? combinedEdgeDistance = null;
                 double? cornerDistance1 = null;
                 double? cornerDistance2 = null;
-                edgeandboltobject.FindClosestEdgeDistanceAndCorrespondingPerpendicularWidth(ref cornerDistance1, ref cornerDistance2, ref combinedEdgeDistance);
+                edgeandboltobject.FindClosestEdgeDistanceAndCorrespondingPerpendicularWidth(out cornerDistance1, out cornerDistance2, out combinedEdgeDistance);
 
                 double shortestEdgeDistance = MathUtil.Min(afstanden);
 

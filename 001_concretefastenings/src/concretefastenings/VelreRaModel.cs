@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SytaRel;
-using CUR25;
 
 namespace concretefastenings
 {

@@ -1,9 +1,6 @@
 using concretefasteningsHelper;
 using System;
 using System.Linq;
-using TSCORutilities;
-using TSCORutilities.ErrorHandlers;
-using TSCORutilities.Exceptions;
 
 namespace EN1992_4_2
 {

@@ -1,6 +1,4 @@
 using System;
-using TSCORutilities;
-using TSCORutilities.ErrorHandlers;
 
 namespace EN1992_4_2
 {

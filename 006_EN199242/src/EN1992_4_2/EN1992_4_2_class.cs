@@ -1,5 +1,4 @@
 using concretefasteningsHelper;
-using TSCORutilities;
 
 namespace EN1992_4_2
 {

@@ -639,12 +639,12 @@ namespace WelroLio
         {
             switch(_dimension)
             {
-                case FastenerDimension.OneDimensional:
+                case FastenerDimension.Fastener1D:
                     if(!_standard.HasValue)
                     {
                         throw new Exception("the chosen standard shouldn't be null");
                     }
-                    if(_standard == concretefastenings.Standard.ETA_REV2)// === betonstaal
+                    if(_standard == concretefastenings.Standard.VelreRa)// === betonstaal
                     {                        
                         List<string> ankerlist1D = new List<string>(_ankerList1D);
                         ankerlist1D.RemoveAll(Anchor.IsHBPBoltAnchor);
@@ -659,12 +659,12 @@ namespace WelroLio
                     }
                     Anchordescription = currentAnker.Value;
                     break;
-                case FastenerDimension.TwoDimensional:
+                case FastenerDimension.Fastener2D:
                     AnkerLinkedList = new LinkedList<string>(_ankerList2D);
                     currentAnker = AnkerLinkedList.First;
                     Anchordescription = currentAnker.Value;
                     break;
-                case FastenerDimension.ThreeDimensional:
+                case FastenerDimension.Fastener3D:
                     AnkerLinkedList = new LinkedList<string>(_ankerList3D);
                     currentAnker = AnkerLinkedList.First;
                     Anchordescription = currentAnker.Value;
@@ -846,10 +846,10 @@ namespace WelroLio
             _anchordescription = description;
             switch (_dimension)
             {
-                case FastenerDimension.OneDimensional:
+                case FastenerDimension.Fastener1D:
                     #region dimension 1
 
-                    if (_standard != concretefastenings.Standard.ETA_REV2 || concretefastenings.Anchor.IsBoltAnchor(description))
+                    if (_standard != concretefastenings.Standard.VelreRa || concretefastenings.Anchor.IsBoltAnchor(description))
                     {
                         Properties = new FastenerProperties();
                         Properties.Description = description;
@@ -907,7 +907,7 @@ namespace WelroLio
                             }
                         }
                     }
-                    if ((_standard == concretefastenings.Standard.ETA_REV2) )
+                    if ((_standard == concretefastenings.Standard.VelreRa) )
                     {
                         if (concretefastenings.Anchor.IsBoltAnchor(description))
                         {
@@ -1003,7 +1003,7 @@ namespace WelroLio
                     }
                     #endregion
                     break;
-                case FastenerDimension.TwoDimensional:
+                case FastenerDimension.Fastener2D:
                     #region dimension 2
                     
                     Properties = new concretefastenings.QuatenixFastenerProperties();
@@ -1055,7 +1055,7 @@ namespace WelroLio
                     }
                     break;
                 #endregion dimension 2
-                case FastenerDimension.ThreeDimensional:
+                case FastenerDimension.Fastener3D:
                     #region dimension 3
                     Properties = new concretefastenings.QuatenixFastenerProperties();
                     Properties.Description = description;
@@ -1119,12 +1119,12 @@ namespace WelroLio
         {
             switch (_dimension)
             {
-                case FastenerDimension.OneDimensional:
+                case FastenerDimension.Fastener1D:
                     if(!_standard.HasValue)
                     {
                         throw new Exception("the chosen standard shouldn't be null");
                     }
-                    if(_standard == concretefastenings.Standard.ETA_REV2)// === betonstaal
+                    if(_standard == concretefastenings.Standard.VelreRa)// === betonstaal
                     {
                         List<string> ankerlist1D = new List<string>(_ankerList1D);
                         ankerlist1D.RemoveAll(Anchor.IsHBPBoltAnchor);
@@ -1133,9 +1133,9 @@ namespace WelroLio
                     }
                     else
                         return _ankerList1D;
-                case FastenerDimension.TwoDimensional:
+                case FastenerDimension.Fastener2D:
                     return _ankerList2D;
-                case FastenerDimension.ThreeDimensional:
+                case FastenerDimension.Fastener3D:
                     return _ankerList3D;
             }
             return _ankerList1D;

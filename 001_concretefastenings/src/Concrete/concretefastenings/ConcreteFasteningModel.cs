@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BRAVEREL;
-using TSCORutilities;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TSCORutilities;
 using BRAVEREL;
 
 namespace concretefastenings

@@ -6,8 +6,8 @@ namespace concretefastenings
     public enum Standard
     {
         CUR25,
-        CEN_TS_1992_4_1,
-        DrIngQuatenix
+        EN1992_4_2,
+        VelreRa
     }
     public enum article6_3_5_2_7
     {
@@ -15,13 +15,6 @@ namespace concretefastenings
         EdgeReinforcement_12_mm,
         EdgeReinforcement_c2c_100mm,
         wiremesh
-    }
-    public enum figuur24
-    {
-        ongewapend,
-        randstaaf_ds_12_mm,
-        randstaaf_en_beugels_hoh_100mm,
-        wapeningsnet_ds_8mm
     }
     public enum ConcreteEdgeConfiguration
     {

@@ -26,7 +26,7 @@ namespace EN1992_4_2
         {
             switch (_loadingtype)
             {
-                case EN1992_4_1_LoadingType.Tension:
+                case EN1992_4_1_LoadingType.Tensile:
                     double help1 = 1.2 * (_f_uk / _f_yk);
                     _gamma_M_s = Math.Max(help1, 1.4);
                 break;
@@ -116,7 +116,7 @@ namespace EN1992_4_2
         {
             switch(_loadingtype)
             {
-                case EN1992_4_1_LoadingType.Tension:
+                case EN1992_4_1_LoadingType.Tensile:
                     switch (_anchortype)
                     {
                         case EN1992_4_1AnchorType.CastInPlace:

@@ -1,0 +1,60 @@
+using concretefastenings;
+using cur25;
+using EN1992_4_2;
+using Xunit;
+
+namespace WelroLio.Tests
+{
+    public class CalculationRulesTests
+    {
+        [Fact]
+        public void Cur25SafetyFactorsFollowTensionAndShear()
+        {
+            var steel = new CUR25_6_4_2(CUR25LoadingType.Trek, 240, 360);
+            Assert.Equal(1.8, steel.Gamma_M_s, 6);               // 1.2 / (fyk/fuk), at least 1.4
+            steel.Loadingtype = CUR25LoadingType.Afschuiving;
+            Assert.Equal(1.5, steel.Gamma_M_s, 6);               // 1.0 / (fyk/fuk), at least 1.25
+            Assert.Equal(1.5, new CUR25_6_4_2(CUR25LoadingType.Afschuiving, 700, 800).Gamma_M_s, 6); // fyk/fuk > 0.8
+            Assert.Equal(1.8, new CUR25_6_4_1(CUR25LoadingType.Trek).Gamma_M_c, 6);
+        }
+
+        [Fact]
+        public void En1992SafetyFactorsFollowTensionAndShear()
+        {
+            var steel = new EN1992_4_1_A4_4_3_1_1(EN1992_4_1_LoadingType.Tensile, 500, 550);
+            Assert.Equal(1.4, steel.Gamma_M_s, 6);
+            steel.Loadingtype = EN1992_4_1_LoadingType.Shear;
+            Assert.Equal(1.5, steel.Gamma_M_s, 6);
+            Assert.Equal(1.5, new EN1992_4_1_A4_4_3_1_2(EN1992_4_1_LoadingType.Tensile).Gamma_M_c, 6);
+        }
+
+        [Theory]
+        [InlineData(0.9, 0.1, 0.9)]     // one check governs
+        [InlineData(0.6, 0.6, 1.0)]     // (N + V) / 1.2 governs
+        [InlineData(0.95, 0.95, 1.8520)] // N^1.5 + V^1.5 governs
+        public void En1992InteractionTakesTheGoverningRule(double n, double v, double expected)
+        {
+            Assert.Equal(expected, new EN1992_4_2_A6_4_4_1(n, v).UcMax, 3);
+        }
+
+        [Theory]
+        [InlineData(Standard.CUR25, FastenerDimension.Fastener1D)]
+        [InlineData(Standard.EN1992_4_2, FastenerDimension.Fastener1D)]
+        [InlineData(Standard.VelreRa, FastenerDimension.Fastener1D)]
+        [InlineData(Standard.VelreRa, FastenerDimension.Fastener2D)]
+        [InlineData(Standard.VelreRa, FastenerDimension.Fastener3D)]
+        public void CatalogueBuildsAnchorPropertiesForEveryListedAnchor(Standard standard, FastenerDimension dimension)
+        {
+            var factory = SoldarixZenmevelAnkerFactory.Instance;
+            factory.Standard = standard;
+            factory.Dimension = dimension;
+            Assert.NotEmpty(factory.AnkerList);
+            foreach (string anchor in factory.AnkerList)
+            {
+                FastenerProperties properties = factory.CreateAnchorProperties(anchor);
+                Assert.Equal(anchor, properties.Description);
+                Assert.True(properties.Diameter > 0, anchor);
+            }
+        }
+    }
+}
