@@ -898,9 +898,9 @@ namespace concretefasteningsprinter
 
                 double[] da_afstanden = null;
                 bool[] ba_verticaal = null;
-                _model.CalculateAfstanden(ref da_afstanden, ref ba_verticaal);
+                _model.CalculateAfstanden(out da_afstanden, out ba_verticaal);
                 BoltsAndEdgesHelper beh = new BoltsAndEdgesHelper(da_afstanden, ba_verticaal);
-                CUR25_8_2_1_6 cc_cur = new CUR25_8_2_1_6(cur25.CUR25AnchorType.CONCRETECAPSULE, beh, _design.f_ck, _model.Betongescheurd, _model.Ankers[0].BoltProperties.EffectiveLength,
+                CUR25_8_2_1_6 cc_cur = new CUR25_8_2_1_6(cur25.CUR25AnchorType.Ingestort, beh, _design.f_ck, _model.Betongescheurd, _model.Ankers[0].BoltProperties.EffectiveLength,
                                                                     _model.ConcretePlate.HoogteBeton, _model.Ankers[0].BoltProperties.Diameter, _model.Ankers[0].BoltProperties.JawSize, _design.Cur25_8_2_1_4.e_N);
 
                 int index = 0;

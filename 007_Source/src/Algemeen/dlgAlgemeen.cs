@@ -73,24 +73,24 @@ namespace DrataRel
         {
             switch ( eNorm )
             {
-                case Standard.Hakronberekening:
+                case Standard.VelreRa:
                     radioGroupBevestigingsAnkers.SelectedIndex = -1;
                     radioGroupHijsberekening.SelectedIndex = 0;
                     break;
-                case Standard.BAB:
+                case Standard.CUR25:
                     radioGroupHijsberekening.SelectedIndex = -1;
                     radioGroupBevestigingsAnkers.SelectedIndex = 0;
                     break;
-                case Standard.Factor:
+                case Standard.EN1992_4_2:
                     radioGroupHijsberekening.SelectedIndex = -1;
                     radioGroupBevestigingsAnkers.SelectedIndex = 1;
                     break;
             }
             switch ( eNorm) 
             {
-                case Standard.Hakronberekening:
-                case Standard.BAB :
-                case Standard.Factor:
+                case Standard.VelreRa:
+                case Standard.CUR25 :
+                case Standard.EN1992_4_2:
                     Projectgegevens.Norm = eNorm;
                     projectgegevensBindingSource.ResetCurrentItem();
                     break;
@@ -105,7 +105,7 @@ namespace DrataRel
             switch (rg.SelectedIndex)
             {
                 case 0:
-                    AdjustAllRadioButtons( Standard.Hakronberekening );
+                    AdjustAllRadioButtons( Standard.VelreRa );
             break;
             }
         }
@@ -116,10 +116,10 @@ namespace DrataRel
             switch (rg.SelectedIndex)
             {
                 case 0:
-                    AdjustAllRadioButtons(Standard.BAB );
+                    AdjustAllRadioButtons(Standard.CUR25 );
                     break;
                 case 1:
-                    AdjustAllRadioButtons(Standard.Factor );
+                    AdjustAllRadioButtons(Standard.EN1992_4_2 );
                      break;
 
                 default:

@@ -27,7 +27,7 @@ namespace WelroLio
             numberOfActiveConditionals++;
             _defaultlogo = Properties.Resources.SoldarixLogo;
             _defaultLanguage = "nl-nl";
-            _defaultStandard = Standard.DIN;
+            _defaultStandard = Standard.VelreRa;
             _defaultWebsiteLink = "www.soldarix.example";
             _defaultCompanyName = "Soldarix";
             _defaultApplicationIcon = Properties.Resources.BoutAnker256_versie2;

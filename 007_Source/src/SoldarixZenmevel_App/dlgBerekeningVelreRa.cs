@@ -40,7 +40,7 @@ namespace DrataRel
             _velreRaModel = new VelreRaModel();
             _hakronterwAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
             _hakronterwAnkerFactory.Standard = Standard.VelreRa;
-            _hakronterwAnkerFactory.Dimension = FastenerDimension.M16;
+            _hakronterwAnkerFactory.Dimension = FastenerDimension.Fastener3D;
             comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
 
             soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);

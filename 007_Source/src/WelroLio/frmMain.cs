@@ -274,7 +274,7 @@ namespace WelroLio
                 _myoutput = new myOutput();
             else _myoutput.Clear();
             _myoutput.TsTest = _TsTest;
-            _myoutput.Firma = TypeFirma.beide;
+            _myoutput.Firma = TypeFirma.SoldarixZenmevel;
             string tempFileName = null;
             try
             {
@@ -311,7 +311,7 @@ namespace WelroLio
 
                 switch (iout)
                 {
-                    case typeOutput.Screen:
+                    case typeOutput.Print:
                         rOutput.Print();
                         break;
                     case typeOutput.Preview:
@@ -405,7 +405,7 @@ namespace WelroLio
 
             using (StreamWriter outfile = new StreamWriter(fname))
             {
-                outfile.WriteLine(TypeFirma.beide.ToString() + " - " + swVersion);
+                outfile.WriteLine(TypeFirma.SoldarixZenmevel.ToString() + " - " + swVersion);
                 outfile.WriteLine(fname);
                 outfile.WriteLine("Error in input");
                 outfile.WriteLine(txtUitleg);
@@ -1179,7 +1179,7 @@ namespace WelroLio
 
         private void print_ItemClick(object sender, ItemClickEventArgs e)
         {
-            make_output(typeOutput.Screen);
+            make_output(typeOutput.Print);
         }
 
         private void printRTF_ItemClick(object sender, ItemClickEventArgs e)

@@ -107,7 +107,7 @@ namespace DrataRel
             _verbindingsdrawing = ModelDrawing.Instance;
             _cur25Model = new CUR25Model();
             _hakronterwAnkerFactory = SoldarixZenmevelAnkerFactory.Instance;
-            _hakronterwAnkerFactory.Standard = Standard.Eurocode;
+            _hakronterwAnkerFactory.Standard = Standard.CUR25;
             _hakronterwAnkerFactory.Dimension = _cur25Model.AnkerDim;
             comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
             soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);

@@ -6,5 +6,6 @@ namespace concretefasteningsprinter
         Preview,
         Text,
         Rtf,
+        Screen,
     }
 }

@@ -284,17 +284,17 @@ namespace WelroLio
 			int r1 = (int)_concretefasteningModel.R1;
 			switch (_concretefasteningModel.R1pos)
 			{
-				case concretefastenings.TextPosArea.Below:
+				case concretefastenings.TextPosArea.leftbottom:
 					x1 = _anchorplateModel.Left;
 					break;
-				case concretefastenings.TextPosArea.Up:
+				case concretefastenings.TextPosArea.lefttop:
 					x1 = _anchorplateModel.Left;
 					y = (int)(_anchorplateModel.Top - strsize.Height * 0.7);
 					break;
-				case concretefastenings.TextPosArea.Right:
+				case concretefastenings.TextPosArea.rightbottom:
 					x1 = _anchorplateModel.Right - r1;
 					break;
-				case concretefastenings.TextPosArea.Left:
+				case concretefastenings.TextPosArea.righttop:
 					x1 = _anchorplateModel.Right - r1;
 					y = (int)(_anchorplateModel.Top - strsize.Height * 0.7);
 					break;
@@ -359,18 +359,18 @@ namespace WelroLio
 			int y1,y2;
 			switch (_concretefasteningModel.R2pos)
 			{
-				case concretefastenings.TextPosArea.Below:
+				case concretefastenings.TextPosArea.leftbottom:
 					x = (int)(_anchorplateModel.Left - (tik * 3));
 					y1 = _anchorplateModel.Bottom;
 					break;
-				case concretefastenings.TextPosArea.Up:
+				case concretefastenings.TextPosArea.lefttop:
 					x = (int)(_anchorplateModel.Left - (tik * 3));
 					y1 = _anchorplateModel.Top + r2;
 					break;
-				case concretefastenings.TextPosArea.Right:
+				case concretefastenings.TextPosArea.rightbottom:
 					y1 = _anchorplateModel.Bottom;
 					break;
-				case concretefastenings.TextPosArea.Left:
+				case concretefastenings.TextPosArea.righttop:
 					y1 = _anchorplateModel.Top + r2;
 					break;
 				default:
@@ -734,7 +734,7 @@ namespace WelroLio
 			DrawForces(_centerX, _centerY);
 			DrawCenterLine(new Point(_centerX, _centerY), ((int)_concretefasteningModel.Ankers[0].BoltProperties.Diameter / 2));
 
-			if (_concretefasteningModel.AnkerDim == concretefastenings.FastenerDimension._2DRectangularBolt)
+			if (_concretefasteningModel.AnkerDim == concretefastenings.FastenerDimension.Fastener2D)
 			{
 				foreach (var Ankers in _concretefasteningModel.Ankers)
 				{

@@ -5,5 +5,6 @@ namespace concretefasteningsprinter
         Soldarix,
         SoldarixZenmevel,
         Zenmevel,
+        beide,
     }
 }

@@ -1068,7 +1068,7 @@ namespace concretefasteningsprinter
                 _output.SkipLine(1);
                 double[] afstanden = null;
                 bool[] randen = null;
-                _model.CalculateAfstanden(ref afstanden, ref randen);
+                _model.CalculateAfstanden(out afstanden, out randen);
                 var boltsAndEdges = new BoltsAndEdgesHelper(afstanden, randen);
                 var article = new EN1992_4_2_A6_2_7(default(EN1992_4_1AnchorType), boltsAndEdges, _design.f_ck_cube,
                                                     _model.Betongescheurd,
