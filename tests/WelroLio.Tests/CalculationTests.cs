@@ -8,7 +8,7 @@ namespace WelroLio.Tests
     /// <summary>The three calculations as the dialogs join them: model, catalogue anchor, anchors, design.</summary>
     public class CalculationTests
     {
-        private static T WithAnchors<T>(T model, Standard standard) where T : ConcreteFasteningModel
+        internal static T WithAnchors<T>(T model, Standard standard) where T : ConcreteFasteningModel
         {
             var factory = SoldarixZenmevelAnkerFactory.Instance;
             factory.Standard = standard;
@@ -92,6 +92,26 @@ namespace WelroLio.Tests
             Assert.Contains(design.Unitychecklist, u => u.Value > 0);
             model.ElementWeight = 4000;
             Assert.Contains(Design(design, model), e => e.Id == "DesignForce");
+        }
+    }
+}
+namespace WelroLio.Tests
+{
+    public class CalculationShearTests
+    {
+        [Fact]
+        public void Cur25ShearOnlyGivesNumbers()
+        {
+            var factory = SoldarixZenmevelAnkerFactory.Instance;
+            factory.Standard = Standard.CUR25;
+            var model = new CUR25Model { AnkerConfig = (int)FastenerConfiguration.bolts4 };
+            factory.Dimension = model.AnkerDim;
+            model.AnkerProperties = factory.CreateAnchorProperties(factory.AnkerList[0]);
+            model.CreateAnchors();
+            model.Vdx = 5;
+            var design = new CUR25Design(model);
+            design.DoDesign(model, factory.AnkerList, true);
+            Assert.All(design.Unitychecklist, u => Assert.False(double.IsNaN(u.Value), u.Article + " " + u.ToString()));
         }
     }
 }

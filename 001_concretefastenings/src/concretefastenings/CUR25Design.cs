@@ -149,6 +149,8 @@ namespace concretefastenings
             
             if (this._stopDesign) return;
 
+            if (Double.IsNaN(this._e_N))
+                this._e_N = 0;
             double[] afstanden;
             bool[] edges;
             this._model.CalculateAfstanden(out afstanden, out edges);

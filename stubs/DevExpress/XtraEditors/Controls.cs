@@ -19,6 +19,8 @@ namespace DevExpress.XtraEditors
     public class XtraUserControl : UserControl
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); MonoBindingFix.Hook(this); }
+        protected override void OnLoad(EventArgs e) { MonoBindingFix.Hook(this); base.OnLoad(e); }
     }
 
     public class PanelControl : Panel, ISupportInitialize

@@ -47,7 +47,7 @@ namespace DevExpress.XtraPrinting
             int n = detail.Count;
             var top = new float[n];
             var bottom = new float[n];
-            for (int i = 0; i < n; i++) { top[i] = Math.Max(0, detail[i].Rect.Top); bottom[i] = detail[i].Rect.Bottom; }
+            for (int i = 0; i < n; i++) { top[i] = float.IsInfinity(detail[i].Rect.Top) ? 0 : Math.Max(0, detail[i].Rect.Top); bottom[i] = detail[i].Rect.Bottom; }
             foreach (var u in Graph.Unions)
             {
                 float t = float.MaxValue, b = float.MinValue;
@@ -71,7 +71,7 @@ namespace DevExpress.XtraPrinting
                 }
                 ranges.Add(new[] { start, end });
                 start = end;
-            } while (top.Any(t => t >= start));
+            } while (top.Any(t => t >= start) && ranges.Count < 1000);
 
             int count = ranges.Count;
             var result = new List<List<PlacedBrick>>();
@@ -187,6 +187,7 @@ namespace DevExpress.XtraPrinting
                     body.Append("\\pard");
                     var line = new StringBuilder();
                     int stop = 0;
+                    float big = row.Max(x => ((TextBrick)x.Brick).Font.Size), rowTop = row.Min(x => x.Rect.Top);
                     PlacedBrick prev = null;
                     foreach (var pb in row)
                     {
@@ -203,6 +204,7 @@ namespace DevExpress.XtraPrinting
                         }
                         line.Append("{\\f").Append(fonts.IndexOf(name)).Append("\\fs").Append((int)Math.Round(f.SizeInPoints * 2))
                             .Append(f.Bold ? "\\b" : "").Append(f.Italic ? "\\i" : "").Append(f.Underline ? "\\ul" : "")
+                            .Append(f.Size > 0.8f * big ? "" : pb.Rect.Top > rowTop + 0.5f ? "\\sub" : "\\super")
                             .Append(' ').Append(RtfText(Clean(pb.Text, false))).Append('}');
                         prev = pb;
                     }

@@ -6,6 +6,5 @@ namespace concretefasteningsprinter
         Preview,
         Text,
         Rtf,
-        Screen,
     }
 }

@@ -5,6 +5,5 @@ namespace concretefasteningsprinter
         Soldarix,
         SoldarixZenmevel,
         Zenmevel,
-        beide,
     }
 }
