@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        protected override void OnBindingContextChanged(EventArgs e) { MonoBindingFix.EnableFormatting(this); base.OnBindingContextChanged(e); }
     }
 
     public class XtraUserControl : UserControl
@@ -21,6 +22,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); MonoBindingFix.Hook(this); }
         protected override void OnLoad(EventArgs e) { MonoBindingFix.Hook(this); base.OnLoad(e); }
+        protected override void OnBindingContextChanged(EventArgs e) { MonoBindingFix.EnableFormatting(this); base.OnBindingContextChanged(e); }
     }
 
     public class PanelControl : Panel, ISupportInitialize

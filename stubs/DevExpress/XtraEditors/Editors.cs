@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors
 
         internal static void ApplyAppearance(Control c, AppearanceObject a)
         {
-            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) c.BackColor = a.BackColor;
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) try { c.BackColor = a.BackColor; } catch (ArgumentException) { }
             if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
             if (a.Options.UseFont && a.Font != null) c.Font = a.Font;
         }
@@ -161,7 +161,7 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox
     {
         readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
-        public CheckEdit() { properties.OwnerChanged = () => { Text = properties.Caption; Enabled = Enabled; EditHelper.ApplyAppearance(this, properties.Appearance); }; }
+        public CheckEdit() { properties.OwnerChanged = () => { Text = properties.Caption; EditHelper.ApplyAppearance(this, properties.Appearance); }; }
         public RepositoryItemCheckEdit Properties => properties;
         public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged { add => properties.EditValueChanged += value; remove => properties.EditValueChanged -= value; }

@@ -15,6 +15,15 @@ namespace DevExpress.XtraEditors
         static readonly MethodInfo raise = typeof(BindingSource).GetMethod("OnCurrentItemChanged", BindingFlags.Instance | BindingFlags.NonPublic);
         static readonly ConditionalWeakTable<BindingSource, object> hooked = new ConditionalWeakTable<BindingSource, object>();
 
+        // Mono's Binding constructors drop formattingEnabled, which the designers always pass as true: without it no
+        // format string applies and an exception in a control's setter escapes instead of ending the binding's update.
+        internal static void EnableFormatting(Control root)
+        {
+            if (!onMono) return;
+            foreach (Binding b in root.DataBindings) b.FormattingEnabled = true;
+            foreach (Control c in root.Controls) EnableFormatting(c);
+        }
+
         internal static void Hook(Control root)
         {
             if (!onMono || raise == null) return;

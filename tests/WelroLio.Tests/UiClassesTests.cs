@@ -1,0 +1,69 @@
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using concretefastenings;
+using TSUIDevExpressUtilities;
+using Xunit;
+
+namespace WelroLio.Tests
+{
+    public class UiClassesTests
+    {
+        internal static dynamic Settings
+        {
+            get { return typeof(DefaultsPerCompany).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        internal static void UseProgramCulture()
+        {
+            var culture = new CultureInfo("nl-NL");
+            culture.NumberFormat.NumberDecimalSeparator = ".";
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        [Fact]
+        public void NumberFieldPassesAcceptedInputToTheModelAndRefusesTheRest()
+        {
+            UseProgramCulture();
+            var model = new CUR25Model();
+            var field = new SpecialTextControl { AllowNegativeValues = false, DecimalValues = 1, Numbervalues = 4, BindingContext = new BindingContext() };
+            field.DataBindings.Add(new Binding("EditText", model, "Ndz", true, DataSourceUpdateMode.OnPropertyChanged));
+            field.TextControl.Text = "12.5";                 // typed by the user
+            Assert.Equal(12.5, model.Ndz);
+            foreach (string refused in new[] { "-5", "12345", "1.25", "1a" })
+            {
+                field.TextControl.Text = refused;
+                Assert.Equal("12.5", field.EditText);
+            }
+            Assert.Equal(12.5, model.Ndz);
+            field.AllowNegativeValues = true;
+            field.TextControl.Text = "-5";
+            Assert.Equal(-5, model.Ndz);
+        }
+
+        [Fact]
+        public void LanguageAndStandardComeFromTheSettingsWithTheCompanyDefaults()
+        {
+            var settings = Settings;
+            string language = settings.Language, standard = settings.LastUsedStandard;
+            try
+            {
+                settings.Language = "en-US";
+                settings.LastUsedStandard = "EN1992_4_2";
+                Assert.Equal("en-US", DefaultsPerCompany.Instance.RetrieveLanguage().Name);
+                Assert.Equal(Standard.EN1992_4_2, DefaultsPerCompany.Instance.RetrieveStandard());
+                settings.Language = "";
+                settings.LastUsedStandard = "";
+                Assert.Equal("nl-NL", DefaultsPerCompany.Instance.RetrieveLanguage().Name);
+                Assert.Equal(Standard.VelreRa, DefaultsPerCompany.Instance.RetrieveStandard());
+                settings.LastUsedStandard = "Onbekend";
+                Assert.Equal(Standard.VelreRa, DefaultsPerCompany.Instance.RetrieveStandard());
+            }
+            finally
+            {
+                settings.Language = language;
+                settings.LastUsedStandard = standard;
+            }
+        }
+    }
+}
