@@ -9,10 +9,8 @@ namespace WelroLio.Tests
 {
     public class UiClassesTests
     {
-        internal static dynamic Settings
-        {
-            get { return typeof(DefaultsPerCompany).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null); }
-        }
+        private static readonly System.Configuration.ApplicationSettingsBase Settings =
+            (System.Configuration.ApplicationSettingsBase)typeof(DefaultsPerCompany).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null);
 
         internal static void UseProgramCulture()
         {
@@ -27,7 +25,8 @@ namespace WelroLio.Tests
             UseProgramCulture();
             var model = new CUR25Model();
             var field = new SpecialTextControl { AllowNegativeValues = false, DecimalValues = 1, Numbervalues = 4, BindingContext = new BindingContext() };
-            field.DataBindings.Add(new Binding("EditText", model, "Ndz", true, DataSourceUpdateMode.OnPropertyChanged));
+            field.CreateControl();
+            field.DataBindings.Add(new Binding("EditText", new BindingSource { DataSource = model }, "Ndz", true, DataSourceUpdateMode.OnPropertyChanged) { FormattingEnabled = true });
             field.TextControl.Text = "12.5";                 // typed by the user
             Assert.Equal(12.5, model.Ndz);
             foreach (string refused in new[] { "-5", "12345", "1.25", "1a" })
@@ -45,24 +44,24 @@ namespace WelroLio.Tests
         public void LanguageAndStandardComeFromTheSettingsWithTheCompanyDefaults()
         {
             var settings = Settings;
-            string language = settings.Language, standard = settings.LastUsedStandard;
+            object language = settings["Language"], standard = settings["LastUsedStandard"];
             try
             {
-                settings.Language = "en-US";
-                settings.LastUsedStandard = "EN1992_4_2";
+                settings["Language"] = "en-US";
+                settings["LastUsedStandard"] = "EN1992_4_2";
                 Assert.Equal("en-US", DefaultsPerCompany.Instance.RetrieveLanguage().Name);
                 Assert.Equal(Standard.EN1992_4_2, DefaultsPerCompany.Instance.RetrieveStandard());
-                settings.Language = "";
-                settings.LastUsedStandard = "";
+                settings["Language"] = "";
+                settings["LastUsedStandard"] = "";
                 Assert.Equal("nl-NL", DefaultsPerCompany.Instance.RetrieveLanguage().Name);
                 Assert.Equal(Standard.VelreRa, DefaultsPerCompany.Instance.RetrieveStandard());
-                settings.LastUsedStandard = "Onbekend";
+                settings["LastUsedStandard"] = "Onbekend";
                 Assert.Equal(Standard.VelreRa, DefaultsPerCompany.Instance.RetrieveStandard());
             }
             finally
             {
-                settings.Language = language;
-                settings.LastUsedStandard = standard;
+                settings["Language"] = language;
+                settings["LastUsedStandard"] = standard;
             }
         }
     }
