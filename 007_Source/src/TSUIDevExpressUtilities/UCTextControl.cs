@@ -4,19 +4,24 @@ using DevExpress.XtraEditors;
 
 namespace TSUIDevExpressUtilities
 {
-    /// <summary>Read-only display of a unity check: EditText is bound to a UnityCheck, whose text is its value.</summary>
+    /// <summary>Read-only display of a unity check with its caption (Text): EditText is bound to a UnityCheck, whose text is its value.</summary>
     public class UCTextControl : UserControl
     {
         private readonly TextEdit _text = new TextEdit();
+        private readonly Label _caption = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
 
         public UCTextControl()
         {
-            _text.Dock = DockStyle.Fill;
+            _text.Dock = DockStyle.Right;
+            _text.Width = 70;
             _text.Properties.ReadOnly = true;
             _text.TabStop = false;
+            Controls.Add(_caption);
             Controls.Add(_text);
             Height = 21;
         }
+
+        public override string Text { get { return _caption.Text; } set { _caption.Text = value; } }
 
         public TextEdit TextControl { get { return _text; } }
 
