@@ -19,6 +19,7 @@ namespace TSUIDevExpressUtilities
             Controls.Add(_caption);
             Controls.Add(_text);
             Height = 21;
+            CausesValidation = false;   // the unity check is shown, never read back
         }
 
         public override string Text { get { return _caption.Text; } set { _caption.Text = value; } }

@@ -279,6 +279,12 @@ namespace WelroLio
             try
             {
                 Image img = ModelDrawing.Instance.CreateWmf(CreateGraphics(), Color.Transparent, ref tempFileName);
+                if (img.Width == 0) // Mono: libgdiplus records no metafile
+                {
+                    img.Dispose();
+                    img = new Bitmap(500, 500);
+                    using (Graphics g = Graphics.FromImage(img)) { g.Clear(Color.White); ModelDrawing.Instance.DrawModel(g, new RectangleF(0, 0, 500, 500), false); }
+                }
 
                 // initialize the output reportcontent
                 ReportContent rcontent;
@@ -346,9 +352,9 @@ namespace WelroLio
                                 fileInfo = new FileInfo(fname);
                                 DirectoryInfo docsDir = fileInfo.Directory; 
                                 docsDir = docsDir.Parent;
-                                DirectoryInfo[] refDirsSoldarix = docsDir.GetDirectories("refresults\\soldarix");
+                                DirectoryInfo[] refDirsSoldarix = docsDir.GetDirectories("refresults/soldarix");
                                 docsDir = refDirsSoldarix[0];
-                                fname = docsDir.FullName + "\\" + WelroLio.Properties.Settings.Default.Language + "\\" + filename;
+                                fname = docsDir.FullName + "/" + WelroLio.Properties.Settings.Default.Language + "/" + filename;
                                 rOutput.Text(fname);
                                 TrimRefFile(fname); 
                             } else
@@ -397,9 +403,9 @@ namespace WelroLio
             fileInfo = new FileInfo(fname);
             DirectoryInfo docsDir = fileInfo.Directory;
             docsDir = docsDir.Parent;
-            DirectoryInfo[] refDirsSoldarix = docsDir.GetDirectories("refresults\\soldarix");
+            DirectoryInfo[] refDirsSoldarix = docsDir.GetDirectories("refresults/soldarix");
             docsDir = refDirsSoldarix[0];
-            fname = docsDir.FullName + "\\" + WelroLio.Properties.Settings.Default.Language + "\\" + filename;
+            fname = docsDir.FullName + "/" + WelroLio.Properties.Settings.Default.Language + "/" + filename;
 
             String swVersion = SytaRel.VersionUtil.GetVersionText(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
 
