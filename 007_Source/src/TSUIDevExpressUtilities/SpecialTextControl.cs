@@ -38,15 +38,16 @@ namespace TSUIDevExpressUtilities
         public bool ReadOnly { get { return _text.Properties.ReadOnly; } set { _text.Properties.ReadOnly = value; } }
         public string LabelText { get { return _unit.Text; } set { _unit.Text = value; } }
 
+        /// <summary>The number typed; an empty field counts as 0, so that the calculation checks it.</summary>
         public string EditText
         {
-            get { return _text.Text; }
+            get { return _text.Text.Length == 0 ? "0" : _text.Text; }
             set { SetText(value ?? ""); }
         }
 
         public object EditValue
         {
-            get { return _text.Text; }
+            get { return EditText; }
             set { SetText(value == null ? "" : Convert.ToString(value, CultureInfo.CurrentCulture)); }
         }
 

@@ -15,7 +15,7 @@ namespace WelroLio
         {
             _target = target;
             Text = "Mogelijkheden";
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(360, 400);
             _list.Columns.Add("Anker", 240);
             _list.Columns.Add("U.C.", 90, HorizontalAlignment.Right);

@@ -1018,6 +1018,8 @@ namespace WelroLio
         {
             Process myProcess = new Process();
             myProcess.StartInfo.FileName = "http://" + e.Item.Caption;
+            if (Environment.OSVersion.Platform == PlatformID.Unix) // Mono 6.8 hands no URL to xdg-open itself
+            { myProcess.StartInfo.Arguments = myProcess.StartInfo.FileName; myProcess.StartInfo.FileName = "xdg-open"; }
             myProcess.StartInfo.Verb = "Open";
             myProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             myProcess.Start();

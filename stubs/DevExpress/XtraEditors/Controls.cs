@@ -217,6 +217,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             Control p = control.Parent;
             provider.SetIconPadding(control, p != null && control.Right + 18 > p.ClientSize.Width ? -18 : 1);
             provider.SetError(control, text ?? "");
+            // Mono puts the icon beneath the editor when it has to lie over it (as DevExpress draws it): bring it up.
+            if (p != null) foreach (Control k in new System.Collections.ArrayList(p.Controls)) if (k.GetType().Name == "ErrorWindow") k.BringToFront();
         }
         public string GetError(Control control) => provider.GetError(control);
 

@@ -63,8 +63,9 @@ namespace DevExpress.XtraEditors
                 handlers = new EventHandler[props.Count];
                 for (int i = 0; i < props.Count; i++)
                 {
-                    string name = props[i].Name;
-                    handlers[i] = (s, e) => changed(name);
+                    PropertyDescriptor p = props[i];
+                    object last = p.GetValue(item);   // a value written back unchanged is no change
+                    handlers[i] = (s, e) => { object v = p.GetValue(s); if (!Equals(v, last)) { last = v; changed(p.Name); } };
                     props[i].AddValueChanged(item, handlers[i]);
                 }
             };

@@ -25,5 +25,8 @@ namespace WelroLio.Properties
         [UserScopedSetting]
         [DefaultSettingValue("<?xml version=\"1.0\" encoding=\"utf-16\"?><ArrayOfString xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" />")]
         public StringCollection RecentFiles { get { return (StringCollection)this["RecentFiles"]; } set { this["RecentFiles"] = value; } }
+
+        // Mono saves a setting still at its default only when it is set, and the recent files are changed in place.
+        public override void Save() { RecentFiles = RecentFiles; base.Save(); }
     }
 }

@@ -30,7 +30,7 @@ namespace DevExpress.XtraPrinting.Drawing
                     {
                         f.FormatFlags |= StringFormatFlags.NoClip;
                         if (r.Height < 1.5f * lh) f.FormatFlags |= StringFormatFlags.NoWrap;
-                        else tr.Inflate(2, 0);
+                        else { tr.Inflate(2, 0); tr.Height += lh; } // libgdiplus drops lines beyond the rectangle even with NoClip
                         g.DrawString(pb.Text.TrimEnd('\n', '\r'), tb.Font, br, tr, f);
                     }
                 }

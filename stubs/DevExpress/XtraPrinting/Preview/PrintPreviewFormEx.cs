@@ -54,6 +54,8 @@ namespace DevExpress.XtraPrinting.Preview
                 bar.Controls.Add(info);
                 Controls.Add(view);
                 Controls.Add(bar);
+                var area = Screen.FromControl(this).WorkingArea; // no larger than the screen
+                Size = new Size(Math.Min(Width, area.Width), Math.Min(Height, area.Height));
             }
             base.OnLoad(e);
         }

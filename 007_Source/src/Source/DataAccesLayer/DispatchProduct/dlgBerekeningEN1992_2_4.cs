@@ -184,6 +184,7 @@ namespace DrataRel
                 WelroLio.PossibleBoltsForm frm = new WelroLio.PossibleBoltsForm(l, comboAlleAnkers);
                 frm.Show();
                 _en1992_4_2Model.AnkerProperties = WelroLio.SoldarixZenmevelAnkerFactory.Instance.CreateAnchorProperties(currentAnkerDesc);
+                _en1992_4_2Model.CreateAnchors();
 
             }
             else
