@@ -18,8 +18,7 @@ namespace WelroLio.Tests
     /// <summary>Algemeen and the File menu: standard switch, New, Save/Open, recent files, the save question.</summary>
     public class FileJobTests
     {
-        private static readonly System.Configuration.ApplicationSettingsBase Settings = (System.Configuration.ApplicationSettingsBase)
-            typeof(frmMain).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null);
+        private static readonly System.Configuration.ApplicationSettingsBase Settings = ProgramDriver.Settings;
 
         private static StringCollection Recent { get { return (StringCollection)Settings["RecentFiles"]; } set { Settings["RecentFiles"] = value; } }
 

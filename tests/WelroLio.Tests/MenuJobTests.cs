@@ -19,8 +19,7 @@ namespace WelroLio.Tests
     /// <summary>The report of the shown dialog in the chosen language, and the Options menu's paint style and skins.</summary>
     public class MenuJobTests
     {
-        private static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)
-            typeof(frmMain).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null);
+        private static readonly System.Configuration.ApplicationSettingsBase Settings = ProgramDriver.Settings;
 
         [Theory]
         [InlineData("en-us", "radioGroupBevestigingsAnkers", 0, "_dlgBerekeningCUR25", "txtNdz", "txtVdx", "&File", "Anchor calculation according to CUR Recommendation 25", "Project data")]

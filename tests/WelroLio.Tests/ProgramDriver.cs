@@ -8,6 +8,10 @@ namespace WelroLio.Tests
     /// <summary>Drives the program as a user does: the main window as Program.Main builds it, its fields, menu items and inputs.</summary>
     internal static class ProgramDriver
     {
+        /// <summary>The program's user settings (WelroLio.Properties.Settings.Default).</summary>
+        internal static readonly System.Configuration.ApplicationSettingsBase Settings = (System.Configuration.ApplicationSettingsBase)
+            typeof(frmMain).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null);
+
         /// <summary>Opens the main window as Program.Main does (shown, so that its bindings are live).</summary>
         internal static frmMain Start()
         {

@@ -9,8 +9,7 @@ namespace WelroLio.Tests
 {
     public class UiClassesTests
     {
-        private static readonly System.Configuration.ApplicationSettingsBase Settings =
-            (System.Configuration.ApplicationSettingsBase)typeof(DefaultsPerCompany).Assembly.GetType("WelroLio.Properties.Settings").GetProperty("Default").GetValue(null);
+        private static readonly System.Configuration.ApplicationSettingsBase Settings = ProgramDriver.Settings;
 
         internal static void UseProgramCulture()
         {
