@@ -304,7 +304,6 @@ namespace DrataRel
                 _velreRaModel = value;
                 velreRaModelBindingSource.Clear();
                 velreRaModelBindingSource.Add(_velreRaModel);
-                velreRaModelBindingSource.ResetBindings(false);   // Mono: Add raises no CurrentItemChanged, the design would not run
                 _verbindingsdrawing.SetModel(_velreRaModel);
             }
         }

@@ -8,7 +8,8 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors
 {
     // On .NET a BindingSource re-reads its other bindings and raises CurrentItemChanged when a binding writes a property of
-    // the current item, or on ResetCurrentItem; Mono's does neither, and the dialogs recalculate on that event.
+    // the current item, on ResetCurrentItem, or when an added item becomes current; Mono's does none of these, and the
+    // dialogs recalculate on that event.
     internal static class MonoBindingFix
     {
         static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
@@ -71,8 +72,10 @@ namespace DevExpress.XtraEditors
             };
             bs.ListChanged += (s, e) =>
             {
-                if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor == null && e.NewIndex == bs.Position) changed(null);
                 rehook();
+                // .NET also raises CurrentItemChanged when the added item becomes the current one; Mono does not.
+                if ((e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor == null || e.ListChangedType == ListChangedType.ItemAdded)
+                    && e.NewIndex == bs.Position) changed(null);
             };
             bs.CurrentChanged += (s, e) => rehook();
             rehook();

@@ -351,7 +351,6 @@ namespace DrataRel
                 _cur25Model = value;
                 cUR25ModelBindingSource.Clear();
                 cUR25ModelBindingSource.Add(_cur25Model);
-                cUR25ModelBindingSource.ResetBindings(false);   // Mono: Add raises no CurrentItemChanged, the design would not run
                 _verbindingsdrawing.SetModel(_cur25Model);
             }
         }

@@ -287,7 +287,6 @@ namespace DrataRel
                 _en1992_4_2Model = value;
                 eN1992_4_2ModelBindingSource.Clear();
                 eN1992_4_2ModelBindingSource.Add(_en1992_4_2Model);
-                eN1992_4_2ModelBindingSource.ResetBindings(false);   // Mono: Add raises no CurrentItemChanged, the design would not run
                 _verbindingsdrawing.SetModel(_en1992_4_2Model);
             }
         }
