@@ -93,24 +93,13 @@ namespace WelroLio.Tests
             model.ElementWeight = 4000;
             Assert.Contains(Design(design, model), e => e.Id == "DesignForce");
         }
-    }
-}
-namespace WelroLio.Tests
-{
-    public class CalculationShearTests
-    {
+
         [Fact]
         public void Cur25ShearOnlyGivesNumbers()
         {
-            var factory = SoldarixZenmevelAnkerFactory.Instance;
-            factory.Standard = Standard.CUR25;
-            var model = new CUR25Model { AnkerConfig = (int)FastenerConfiguration.bolts4 };
-            factory.Dimension = model.AnkerDim;
-            model.AnkerProperties = factory.CreateAnchorProperties(factory.AnkerList[0]);
-            model.CreateAnchors();
-            model.Vdx = 5;
+            var model = WithAnchors(new CUR25Model { AnkerConfig = (int)FastenerConfiguration.bolts4, Vdx = 5 }, Standard.CUR25);
             var design = new CUR25Design(model);
-            design.DoDesign(model, factory.AnkerList, true);
+            Design(design, model);
             Assert.All(design.Unitychecklist, u => Assert.False(double.IsNaN(u.Value), u.Article + " " + u.ToString()));
         }
     }
