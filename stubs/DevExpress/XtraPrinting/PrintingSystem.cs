@@ -258,8 +258,11 @@ namespace DevExpress.XtraPrinting
                 int p = 0;
                 doc.PrintPage += (s, e) =>
                 {
-                    e.Graphics.PageUnit = GraphicsUnit.Inch;
-                    e.Graphics.PageScale = 1 / 96f;
+                    // page units of 1/96 inch; Mono's printer graphics ignore PageScale, place text in points whatever the PageUnit
+                    // and keep their transform from page to page
+                    bool mono = Type.GetType("Mono.Runtime") != null;
+                    e.Graphics.PageUnit = mono ? GraphicsUnit.Point : GraphicsUnit.Inch;
+                    if (mono) e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.75f, 0, 0, 0.75f, 0, 0); else e.Graphics.PageScale = 1 / 96f;
                     e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * 0.96f, -e.PageSettings.HardMarginY * 0.96f);
                     PagePainter.DrawPage(e.Graphics, this, p++);
                     e.HasMorePages = p < Pages.Count;
