@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors
     // dialogs recalculate on that event.
     internal static class MonoBindingFix
     {
-        static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
+        internal static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
         static readonly MethodInfo raise = typeof(BindingSource).GetMethod("OnCurrentItemChanged", BindingFlags.Instance | BindingFlags.NonPublic);
         static readonly ConditionalWeakTable<BindingSource, object> hooked = new ConditionalWeakTable<BindingSource, object>();
 

@@ -260,7 +260,7 @@ namespace DevExpress.XtraPrinting
                 {
                     // page units of 1/96 inch; Mono's printer graphics ignore PageScale, place text in points whatever the PageUnit
                     // and keep their transform from page to page
-                    bool mono = Type.GetType("Mono.Runtime") != null;
+                    bool mono = XtraEditors.MonoBindingFix.onMono;
                     e.Graphics.PageUnit = mono ? GraphicsUnit.Point : GraphicsUnit.Inch;
                     if (mono) e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.75f, 0, 0, 0.75f, 0, 0); else e.Graphics.PageScale = 1 / 96f;
                     e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * 0.96f, -e.PageSettings.HardMarginY * 0.96f);
