@@ -174,6 +174,31 @@ namespace WelroLio.Tests
             finally { ProgramDriver.Close(main); Restore(recent); File.Delete(path); }
         }
 
+        /// <summary>Project files saved by an earlier build of the program (data/) open with their inputs and give results.</summary>
+        [Theory]
+        [InlineData("cur25.htb", Standard.CUR25)]
+        [InlineData("en1992.htb", Standard.EN1992_4_2)]
+        [InlineData("velrera.htb", Standard.VelreRa)]
+        public void OpenTakesAProjectFileSavedByAnEarlierBuild(string file, Standard norm)
+        {
+            StringCollection recent = Recent;
+            frmMain main = ProgramDriver.Start();
+            try
+            {
+                bool opened = false;
+                List<string> shown = ProgramDriver.Answering(DialogResult.OK, () => opened = (bool)ProgramDriver.Call(main, "LoadFile", Path.Combine(Path.GetDirectoryName(typeof(FileJobTests).Assembly.Location), "data", file)));
+                Assert.Equal(new List<string>(), shown);
+                Assert.True(opened);
+                Assert.Equal(norm, Algemeen(main).Projectgegevens.Norm);
+                Assert.Equal("Bouwbedrijf Noord", Algemeen(main).Projectgegevens.Klant);
+                List<string> values = InputsAndResults(Dialog(main));
+                Assert.Equal(norm == Standard.VelreRa ? "0 0 150" : norm == Standard.CUR25 ? "12 150 100" : "15 150 100", values[0]);
+                if (norm == Standard.VelreRa) Assert.StartsWith("25 ", values[2]);
+                Assert.True(values.Count > 3);
+            }
+            finally { ProgramDriver.Close(main); Restore(recent); }
+        }
+
         [Fact]
         public void RecentFilesListTheLastTenNewestFirstAndSurviveARestart()
         {
