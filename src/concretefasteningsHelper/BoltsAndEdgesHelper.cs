@@ -142,7 +142,7 @@ namespace concretefasteningsHelper
             double dist = AfstandenInrow[edgeNearBolts];
             if (dist < 1000000)
             {
-                return (double)dist;
+                return dist;
             }
             else
             {
