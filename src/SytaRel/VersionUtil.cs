@@ -11,9 +11,7 @@ namespace SytaRel
         /// <returns>major and two-digit minor version</returns>
         public static string GetVersionText(Version v)
         {
-            var vt = string.Format("{0}.{1:00}", v.Major, v.Minor);
-               
-            return vt;
+            return string.Format("{0}.{1:00}", v.Major, v.Minor);
         }
 
     }
