@@ -29,8 +29,7 @@ namespace SytaRel
             d01 = Math.Floor(d01);
             double d02 = decimalaccuracy * d2;
             d02 = Math.Floor(d02);
-            int i = Math.Abs(d1 - d2) * decimalaccuracy < 1 ? 0 : d01.CompareTo(d02);
-            return i;
+            return Math.Abs(d1 - d2) * decimalaccuracy < 1 ? 0 : d01.CompareTo(d02);
         }
 
 
@@ -137,9 +136,7 @@ namespace SytaRel
         /// <returns>Radians</returns>
         public static double DegreesToRadians(double degrees)
         {
-            double radians;
-            radians = Math.PI * (degrees / 180);
-            return radians;
+            return Math.PI * (degrees / 180);
         }
 
 
@@ -150,9 +147,7 @@ namespace SytaRel
         /// <returns>Degrees</returns>
         public static double RadiansToDegrees(double radians)
         {
-            double degrees;
-            degrees = (radians / Math.PI) * 180;
-            return degrees;
+            return (radians / Math.PI) * 180;
         }
 
 
