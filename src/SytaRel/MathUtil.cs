@@ -275,11 +275,11 @@ namespace SytaRel
              T compareVal) where T : IComparable, IConvertible
         {
             double doubleval = compareVal.ToDouble(System.Threading.Thread.CurrentThread.CurrentCulture);
-            double db = a.ToDouble(System.Threading.Thread.CurrentThread.CurrentCulture);
-            double dd = b.ToDouble(System.Threading.Thread.CurrentThread.CurrentCulture);
+            double da = a.ToDouble(System.Threading.Thread.CurrentThread.CurrentCulture);
+            double db = b.ToDouble(System.Threading.Thread.CurrentThread.CurrentCulture);
             /*Finds which value is closer to the comparison value
             , then increases loop counter for new row*/
-            if (Math.Abs(doubleval - db) > Math.Abs(doubleval - dd))
+            if (Math.Abs(doubleval - da) > Math.Abs(doubleval - db))
             {
                 return i;
             }
