@@ -243,8 +243,7 @@ namespace cur25
             _c2_max = _boltsandEdgesHelper.C_2_max;
             if (_c2_max < 1.5 * _c_1 && _h < 1.5 * _c_1)
             {
-                double temp = Math.Max(_c2_max / 1.5, _h / 1.5);
-                _c_1 = temp;
+                _c_1 = Math.Max(_c2_max / 1.5, _h / 1.5);
             }
         }
 
