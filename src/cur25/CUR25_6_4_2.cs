@@ -29,14 +29,12 @@ namespace cur25
             switch (_loadingtype)
             {
                 case CUR25LoadingType.Trek:
-                    var g1 = 1.2 / (_f_yk/_f_uk);
-                    _gamma_M_s = System.Math.Max(g1, 1.4);
+                    _gamma_M_s = System.Math.Max(1.2 / (_f_yk/_f_uk), 1.4);
                     break;
                 case CUR25LoadingType.Afschuiving:
                     if (_f_uk <= 800 && (_f_yk / _f_uk) <= 0.8)
                     {
-                        var gs2 = 1.0 / (_f_yk / _f_uk);
-                        _gamma_M_s = System.Math.Max(gs2, 1.25);
+                        _gamma_M_s = System.Math.Max(1.0 / (_f_yk / _f_uk), 1.25);
                     }
                     else
                     {
