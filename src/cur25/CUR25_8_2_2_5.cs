@@ -50,7 +50,6 @@ namespace cur25
                 if (_afstandenInRow.Length != 0)
                 {
                     _randenInRow = _boltsandEdgesHelper.RandenInrow;
-                    var boltsInRow = _boltsandEdgesHelper.BoltsInRow;
                     _A_c_V_Height = 1.5 * _boltsandEdgesHelper.AfstandenInrow[i];
                     if (_A_c_V_Height > _h) _A_c_V_Height = _h;
                     //we hebben nu de afstanden en of er een rand bij zit(degenerate dus)
@@ -83,7 +82,6 @@ namespace cur25
                 _boltsandEdgesHelper.Rand = rand;
                 _afstandenInRow = _boltsandEdgesHelper.AfstandenInrow;
                 _randenInRow = _boltsandEdgesHelper.RandenInrow;
-                var boltsInRow = _boltsandEdgesHelper.BoltsInRow;
                 _A_c_V_Height = 1.5 * _boltsandEdgesHelper.AfstandenInrow[rand];
                 if (_A_c_V_Height > _h) _A_c_V_Height = _h;
                 //we hebben nu de afstanden en of er een rand bij zit(degenerate dus)
