@@ -356,7 +356,7 @@ namespace cur25
             bool yesOrNo = false;
 
             Determine_s_cr_N();
-            double dt1 = 0;
+            double cmax = 0;
             _h_ef_original = 0;
             //gaat alleen als er drie of meer randen zijn.
             if (_boltsAndEdgesHelper.NumberOfEdges >= 3)
@@ -367,14 +367,14 @@ namespace cur25
                 {
                     _boltsAndEdgesHelper.Rand = i;
                     double afstand = _boltsAndEdgesHelper.AfstandenInrow[i];
-                    if (afstand > dt1)
+                    if (afstand > cmax)
                     {
-                        dt1 = afstand;
+                        cmax = afstand;
                     }
                 }
-                if (dt1 > 0)
+                if (cmax > 0)
                 {
-                    yesOrNo = BijzonderOmstandigheden(dt1);
+                    yesOrNo = BijzonderOmstandigheden(cmax);
 
                 }
             }
