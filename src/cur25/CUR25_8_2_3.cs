@@ -16,8 +16,8 @@ namespace cur25
             //normal 3.24
             _ucMax = _ucNmax > _ucVmax ? _ucNmax : _ucVmax;
             //special 3.25
-            double temp = (_ucNmax + _ucVmax) / 1.2;
-            _ucMax = _ucMax > temp ? _ucMax : temp;
+            double ucCombined = (_ucNmax + _ucVmax) / 1.2;
+            _ucMax = _ucMax > ucCombined ? _ucMax : ucCombined;
         }
 
         #region properties
