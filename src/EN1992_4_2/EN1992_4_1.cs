@@ -1292,7 +1292,7 @@ namespace EN1992_4_2
             {
                 _s_1 = 4 * _c_1;
             }
-            _psi_g_Nb = Math.Max(Math.Sqrt((double)_nBoltsInRow) + (1 - Math.Sqrt((double)_nBoltsInRow)) * (_s_1 / (4 * _c_1)), 1);
+            _psi_g_Nb = Math.Max(Math.Sqrt(_nBoltsInRow) + (1 - Math.Sqrt(_nBoltsInRow)) * (_s_1 / (4 * _c_1)), 1);
         }
 
         private void Determine_psi_ec_Nb()
