@@ -106,7 +106,6 @@ namespace EN1992_4_2
                 if (_afstandenInRow.Length != 0)
                 {
                     _randenInRow = _boltsandEdgesHelper.RandenInrow;
-                    int boltsInRow = _boltsandEdgesHelper.BoltsInRow;
                     _c_1 = _afstandenInRow[i];//afhankelijk van de rand.
                     _A_c_V_Height = 1.5 * _c_1 > _h ? _h : 1.5 * _c_1;
                     Determine_V_0_Rk_c();
@@ -141,7 +140,6 @@ namespace EN1992_4_2
                 _boltsandEdgesHelper.Rand = worstEdge;
                 _afstandenInRow = _boltsandEdgesHelper.AfstandenInrow;
                 _randenInRow = _boltsandEdgesHelper.RandenInrow;
-                int boltsInRow = _boltsandEdgesHelper.BoltsInRow;
 
                 _c_1 = _afstandenInRow[worstEdge];
                 _A_c_V_Height = 1.5*_c_1 > _h ? _h : 1.5*_c_1;
