@@ -654,10 +654,10 @@ namespace EN1992_4_2
 
                         if (smax.HasValue)
                         {
-                            double help1 = cmax / _c_cr_N * _h_ef;
-                            double help2 = smax.Value / _s_cr_N * _h_ef;
+                            double hefFromEdgeDistance = cmax / _c_cr_N * _h_ef;
+                            double hefFromSpacing = smax.Value / _s_cr_N * _h_ef;
 
-                            _h_ef = help1 > help2 ? help1 : help2;
+                            _h_ef = hefFromEdgeDistance > hefFromSpacing ? hefFromEdgeDistance : hefFromSpacing;
                         }
                         else
                         {
