@@ -868,10 +868,10 @@ namespace EN1992_4_2
 
         private void Determine_psi_h_sp()
         {           
-            double help1 = Math.Pow((_h / _h_min), (2.0 / 3.0));
-            double help2 = Math.Pow((2 * _h_ef / _h_min), (2.0 / 3.0));
+            double psiFromHeight = Math.Pow((_h / _h_min), (2.0 / 3.0));
+            double psiLimit = Math.Pow((2 * _h_ef / _h_min), (2.0 / 3.0));
 
-            _psi_h_sp = Math.Min(help1,help2);
+            _psi_h_sp = Math.Min(psiFromHeight,psiLimit);
         }
 
         private void Determine_N_0_Rk()
