@@ -27,14 +27,12 @@ namespace EN1992_4_2
             switch (_loadingtype)
             {
                 case EN1992_4_1_LoadingType.Tensile:
-                    double help1 = 1.2 * (_f_uk / _f_yk);
-                    _gamma_M_s = Math.Max(help1, 1.4);
+                    _gamma_M_s = Math.Max(1.2 * (_f_uk / _f_yk), 1.4);
                 break;
                 case EN1992_4_1_LoadingType.Shear:
                     if (_f_uk <= 800 && _f_yk / _f_uk <= 0.8)
                     {
-                        double help2 = 1.0 * (_f_uk / _f_yk);
-                        _gamma_M_s = Math.Max(help2, 1.25);
+                        _gamma_M_s = Math.Max(1.0 * (_f_uk / _f_yk), 1.25);
                     }
                     else
                     {
