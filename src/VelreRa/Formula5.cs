@@ -32,16 +32,16 @@ namespace VelreRa
 
         private double z5_helper()
         {
-            double helper = 0;
+            double crackLength = 0;
             if(_a_1 > 3 * _l_1)
                 {
-                helper = 3 * _l_1;
+                crackLength = 3 * _l_1;
                 }
             else
                 {
-                helper = _a_1;
+                crackLength = _a_1;
                 }
-            return Math.Sin(MathUtil.DegreesToRadians(30 * helper / _l_1));
+            return Math.Sin(MathUtil.DegreesToRadians(30 * crackLength / _l_1));
         }
         private void Determine_Z5()
         {
