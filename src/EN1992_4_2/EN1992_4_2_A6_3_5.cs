@@ -317,8 +317,8 @@ namespace EN1992_4_2
         {
             double x = Math.Cos(SytaRel.MathUtil.DegreesToRadians(_alpha_V));
             double y = Math.Sin(SytaRel.MathUtil.DegreesToRadians(_alpha_V));
-            double temp = (x * x) + (0.16 * y * y);
-            _psi_alpha_V = Math.Max(Math.Sqrt(1 / temp), 1);
+            double denominator = (x * x) + (0.16 * y * y);
+            _psi_alpha_V = Math.Max(Math.Sqrt(1 / denominator), 1);
         }
 
         private void Determine_Psi_re_V()//EN1992_4-2-A-6-3-5_(26)
