@@ -60,7 +60,7 @@ namespace concretefasteningsprinter
 
             SetFontSizes();
 
-            WriteAlgemeneGegevens(((ConcreteFasteningsDesign)design).bFoundInAnkerList);
+            WriteAlgemeneGegevens(design.bFoundInAnkerList);
             WriteExternalForces();
             WriteAnkerkrachten();
 
@@ -137,7 +137,7 @@ namespace concretefasteningsprinter
             float[] percent2 = { 21, 28, 17, 17, 17 };
             System.Drawing.StringAlignment[] alignments2
                               = { StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near };
-            List<UnityCheck> ucl = ((ConcreteFasteningsDesign)_design).Unitychecklist;
+            List<UnityCheck> ucl = _design.Unitychecklist;
             ucl.Sort();
             UnityCheck maxUC = ucl[0];
 
@@ -161,11 +161,11 @@ namespace concretefasteningsprinter
 
                 _output.CreateTable(5, percent2, header, alignments2);
 
-                FillUCLine(percent2, true, alignments2, empty, ((ConcreteFasteningsDesign)_design).SteelTensionUC, maxUC);
-                FillUCLine(percent2, true, alignments2, empty, ((ConcreteFasteningsDesign)_design).PulloutUC, maxUC);
-                FillUCLine(percent2, true, alignments2, empty, ((ConcreteFasteningsDesign)_design).ConcreteConeUC, maxUC);
-                FillUCLine(percent2, true, alignments2, empty, ((ConcreteFasteningsDesign)_design).SplittingUC, maxUC);
-                FillUCLine(percent2, true, alignments2, empty, ((ConcreteFasteningsDesign)_design).BlowoutUC, maxUC);
+                FillUCLine(percent2, true, alignments2, empty, _design.SteelTensionUC, maxUC);
+                FillUCLine(percent2, true, alignments2, empty, _design.PulloutUC, maxUC);
+                FillUCLine(percent2, true, alignments2, empty, _design.ConcreteConeUC, maxUC);
+                FillUCLine(percent2, true, alignments2, empty, _design.SplittingUC, maxUC);
+                FillUCLine(percent2, true, alignments2, empty, _design.BlowoutUC, maxUC);
 
                 _output.SkipLine(1);
             }
@@ -188,9 +188,9 @@ namespace concretefasteningsprinter
                 _output.CreateTable(5, percent2, header2, alignments2);
                 _output.Font = _standardFont;
 
-                FillUCLine(percent2, false, alignments2, empty, ((ConcreteFasteningsDesign)_design).ShearforceUC, maxUC);
-                FillUCLine(percent2, false, alignments2, empty, ((ConcreteFasteningsDesign)_design).ConcretePryOutUC, maxUC);
-                FillUCLine(percent2, false, alignments2, empty, ((ConcreteFasteningsDesign)_design).ConcreteEdgeUC, maxUC);
+                FillUCLine(percent2, false, alignments2, empty, _design.ShearforceUC, maxUC);
+                FillUCLine(percent2, false, alignments2, empty, _design.ConcretePryOutUC, maxUC);
+                FillUCLine(percent2, false, alignments2, empty, _design.ConcreteEdgeUC, maxUC);
 
                 _output.SkipLine(1);
             }
@@ -214,7 +214,7 @@ namespace concretefasteningsprinter
                     _output.CreateTable(5, percent2, header3, alignments2);
                     _output.Font = _standardFont;
 
-                    FillUCLine(percent2, false, alignments2, empty, ((ConcreteFasteningsDesign)_design).CombinedShearAndTensionUC, maxUC);
+                    FillUCLine(percent2, false, alignments2, empty, _design.CombinedShearAndTensionUC, maxUC);
 
                 }
             }
@@ -492,14 +492,14 @@ namespace concretefasteningsprinter
 
             string[] tableCalcBoutNRdSBout = { Properties.CUR25Resources.NRdSBout ,"=  A~s;min~ * f~uk~ / @g~Ms~", "=", String.Format("{0} * {1}/{2}    =",
                                                                                           _model.Ankers[0].BoltProperties.AreaBolt.ToString("F1", _nfi), _model.Ankers[0].BoltProperties.BoltSteel.f_uk.ToString(), _design.GammaMsTensionBolt.ToString("F1", _nfi)),
-                                                                                          ((ConcreteFasteningsDesign)_design).N_Rd_s_bolt.ToString("F1", _nfi)," kN\n"};
+                                                                                          _design.N_Rd_s_bolt.ToString("F1", _nfi)," kN\n"};
             _output.CreateTable(6, percent2, tableCalcBoutNRdSBout, alignments);
 
             _output.SkipLine(1);
 
             _output.DrawString(Properties.CUR25Resources.BAnkerbus + "\n");
             string[] tableCalcAnkerbusNRdSBus = { Properties.CUR25Resources.NRdSBus, "=  A~s;min~ * f~uk~ / @g~Ms~", "=", String.Format("{0} * {1}/{2}    =", _model.Ankers[0].BoltProperties.AreaConnector.ToString("F1", _nfi), _model.Ankers[0].BoltProperties.ConnectorSteel.f_uk.ToString(),
-                                                                                                                    _design.GammaMsTensionConnector.ToString("F1", _nfi)), ((ConcreteFasteningsDesign)_design).N_Rd_s_connector.ToString("F1", _nfi), " kN\n" };
+                                                                                                                    _design.GammaMsTensionConnector.ToString("F1", _nfi)), _design.N_Rd_s_connector.ToString("F1", _nfi), " kN\n" };
             _output.CreateTable(6, percent2, tableCalcAnkerbusNRdSBus, alignments);
             if (_union)
             {
@@ -520,7 +520,7 @@ namespace concretefasteningsprinter
 
             string[] table8_2_13BerekeningNRdp = { "N~Rd;p~", "=  p~k~ * A~h~ / @g~Mp~", "=", String.Format("{0} * {1}/{2}    =",
                 _design.Cur25_8_2_1_3.P_k.ToString("F0", _nfi), _design.Cur25_8_2_1_3.A_h.ToString("F0", _nfi), _design.GammaMcbTension.ToString("F1", _nfi)),
-                ((ConcreteFasteningsDesign)_design).N_Rd_p.ToString("F1", _nfi), " kN\n" };
+                _design.N_Rd_p.ToString("F1", _nfi), " kN\n" };
             _output.CreateTable(6, percent2, table8_2_13BerekeningNRdp, alignments);
 
             string[] table8_2_13Berekeningsoppervlakunderkop = { "A~h~", "=@p/4*(d~h~^2^-d~nom~^2^)", "=",
@@ -562,7 +562,7 @@ namespace concretefasteningsprinter
             _output.SkipLine(1);
             _output.Font = _standardFont;
 
-            string[] tableCalcNRdC = { "N~Rd;c~", "=  N~Rk;c~/@g~Mc~", "", "=", (((ConcreteFasteningsDesign)_design).ConcreteConeUC.Strength / 1000).ToString("F1", _nfi), " kN\n" };
+            string[] tableCalcNRdC = { "N~Rd;c~", "=  N~Rk;c~/@g~Mc~", "", "=", (_design.ConcreteConeUC.Strength / 1000).ToString("F1", _nfi), " kN\n" };
             _output.CreateTable(6, percent2, tableCalcNRdC, alignments);
             string[] tableCalcNRkC = { "N~Rk;c~", "=  N^0^~Rk;c~*@Y~A,N~*@Y~S,N~*@Y~ec,N~*@Y~re,N~*@Y~ucr,N~", "", "=", (br.N_Rk_c / 1000).ToString("F1", _nfi), " kN\n" };
             _output.CreateTable(6, percent2, tableCalcNRkC, alignments);
@@ -722,7 +722,7 @@ namespace concretefasteningsprinter
             _output.SkipLine(1);
 
             string[] tableCalcNRdSP = { "N~Rd;sp~", "= N^0^~Rk;c~*@Y~A,N~*@Y~s,N~*@Y ~ec,N~*@Y~re,N~*@Y~ucr,N~*@Y~h,N~/ @g~Msp~", "",
-                                        "=", (((ConcreteFasteningsDesign)_design).SplittingUC.Strength / 1000).ToString("F1", _nfi), " kN\n" };
+                                        "=", (_design.SplittingUC.Strength / 1000).ToString("F1", _nfi), " kN\n" };
             _output.CreateTable(6, percent2, tableCalcNRdSP, alignments);
 
             _output.SkipLine(1);
@@ -1022,13 +1022,13 @@ namespace concretefasteningsprinter
 
             _output.DrawString(Properties.CUR25Resources.ABout + "\n");
             string[] tableCalcBoutVRdSP = { Properties.CUR25Resources.VRdSBout, "=  [k~2~ A~s~ f~uk~] / @g~Ms~", "=", String.Format("{0}*{1}*{2}/{3}  =", br.K_2.ToString("F1", _nfi), br.A_s.ToString("F0", _nfi), br.F_uk.ToString("F0", _nfi), _design.GammaMsShearBolt.ToString("F2", _nfi)),
-                                                (((ConcreteFasteningsDesign)_design).V_Rd_s_bolt / 1000).ToString("F1", _nfi)," kN\n"};
+                                                (_design.V_Rd_s_bolt / 1000).ToString("F1", _nfi)," kN\n"};
             _output.CreateTable(6, percent2, tableCalcBoutVRdSP, alignments);
             _output.SkipLine(1);
 
             _output.DrawString(Properties.CUR25Resources.BAnkerbus + "\n");
             string[] tableCalcAnkerbusVRdSP = { Properties.CUR25Resources.VRdSBus, "[k~2~ A~s~ f~uk~] / @g~Ms~", "=", String.Format("{0}*{1}*{2}/{3}  =", bc.K_2.ToString("F1", _nfi), bc.A_s.ToString("F0", _nfi), bc.F_uk.ToString("F0", _nfi), _design.GammaMsShearConnector.ToString("F2", _nfi)),
-                                                (((ConcreteFasteningsDesign)_design).V_Rd_s_connector / 1000).ToString("F1", _nfi)," kN\n"};
+                                                (_design.V_Rd_s_connector / 1000).ToString("F1", _nfi)," kN\n"};
             _output.CreateTable(6, percent2, tableCalcAnkerbusVRdSP, alignments);
             if (_union)
             {
@@ -1061,7 +1061,7 @@ namespace concretefasteningsprinter
             _output.brickGraph.StringFormat.Value.Alignment = System.Drawing.StringAlignment.Near;
             _output.SkipLine(1);
             string[] tableCalcVRdmc = { "V~Rd;cp~", "= [k~3~ N~Rk,c~] / @g~Mc~", "=", string.Format("{0}*{1}/{2}  =", br.k_3.ToString("F1", _nfi), (br.N_Rk_c / 1000).ToString("F1", _nfi), _design.GammaMcbTension.ToString("F1", _nfi)),
-                                                (((ConcreteFasteningsDesign)_design).ConcretePryOutUC.Strength).ToString("F1",_nfi), " kN\n"};
+                                                (_design.ConcretePryOutUC.Strength).ToString("F1",_nfi), " kN\n"};
             _output.CreateTable(6, percent2, tableCalcVRdmc, alignments);
             _output.SkipLine(1);
             string[] tableCalcAnkerbusNRdSBus = { "N~Rk;c~", Properties.CUR25Resources.ZieNRkCArtikel8214Betonkegelbreuk, "", "=", (_design.Cur25_8_2_1_4.N_Rk_c / 1000).ToString("F1", _nfi), " kN\n" };
@@ -1121,7 +1121,7 @@ namespace concretefasteningsprinter
                 {
                     c_2 = br.C_2.ToString("F0", _nfi);
                 }
-                string[] tableCalcScrN = { "V~Rd;c~", "= V^0^~Rk;c~*@Y~A,V~*@Y~h,V~*@Y ~s,V~*@Y~ec,V~*@Y~@a,V~*@Y~ucr,V~/ @g~Mc~", "", "=", ((ConcreteFasteningsDesign)_design).ConcreteEdgeUC.Strength.ToString("F1", _nfi), " kN\n" };
+                string[] tableCalcScrN = { "V~Rd;c~", "= V^0^~Rk;c~*@Y~A,V~*@Y~h,V~*@Y ~s,V~*@Y~ec,V~*@Y~@a,V~*@Y~ucr,V~/ @g~Mc~", "", "=", _design.ConcreteEdgeUC.Strength.ToString("F1", _nfi), " kN\n" };
                 _output.CreateTable(6, percent2, tableCalcScrN, alignments);
                 _output.SkipLine(1);
 
