@@ -567,7 +567,7 @@ namespace concretefasteningsprinter
             string[] tableCalcNRkC = { "N~Rk;c~", "=  N^0^~Rk;c~*@Y~A,N~*@Y~S,N~*@Y~ec,N~*@Y~re,N~*@Y~ucr,N~", "", "=", (br.N_Rk_c / 1000).ToString("F1", _nfi), " kN\n" };
             _output.CreateTable(6, percent2, tableCalcNRkC, alignments);
 
-            percent2[1] = (float)10;
+            percent2[1] = 10;
             percent2[2] = 10;
             alignments[1] = alignments[2] = System.Drawing.StringAlignment.Near;
 
@@ -727,7 +727,7 @@ namespace concretefasteningsprinter
 
             _output.SkipLine(1);
 
-            percent2[1] = (float)10;
+            percent2[1] = 10;
             percent2[2] = 10;
             alignments[1] = alignments[2] = System.Drawing.StringAlignment.Near;
 
@@ -844,7 +844,7 @@ namespace concretefasteningsprinter
 
             double aqf = 0.5 * _model.Ankers[0].BoltProperties.EffectiveLength;
 
-            percent2 = new float[] { (float)9.6, (float)10, 10, (float)50.3, 20, (float)0.1 };
+            percent2 = new float[] { (float)9.6, 10, 10, (float)50.3, 20, (float)0.1 };
             alignments = new StringAlignment[] { StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near };
             string ctext = "=     {0}";
             string[] atc = { "", ctext, "mm", "{0} {1}", "", "\n" };
@@ -1125,7 +1125,7 @@ namespace concretefasteningsprinter
                 _output.CreateTable(6, percent2, tableCalcScrN, alignments);
                 _output.SkipLine(1);
 
-                percent2[1] = (float)10;
+                percent2[1] = 10;
                 percent2[2] = 10;
                 alignments[1] = alignments[2] = System.Drawing.StringAlignment.Near;
 
