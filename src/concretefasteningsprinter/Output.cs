@@ -219,7 +219,7 @@ namespace concretefasteningsprinter
 			 float fExpectedDiaphragmWidth = fExpectedDiaphragmHeight * fDiaphragmAspectRatio;
 			 float fLeftPos = 0.34F;
 
-			 RectangleF newr = new RectangleF((float)(fLeftPos * ps.Graph.ClientPageSize.Width),
+			 RectangleF newr = new RectangleF(fLeftPos * ps.Graph.ClientPageSize.Width,
 				 y,
 				 fExpectedDiaphragmWidth,
 				 fExpectedDiaphragmHeight);
@@ -241,7 +241,7 @@ namespace concretefasteningsprinter
 
 			b.Image = image;
 			b.Sides = BorderSide.None;
-			RectangleF rect = (RectangleF)ScaleToFit(image, possiblerect);
+			RectangleF rect = ScaleToFit(image, possiblerect);
 			brickGraph.Modifier = BrickModifier.Detail;
 			brickGraph.DrawBrick(b, rect);
 
@@ -289,7 +289,7 @@ namespace concretefasteningsprinter
 			 float fExpectedDiaphragmWidth = fExpectedDiaphragmHeight * fDiaphragmAspectRatio;
 			 float fLeftPos = 0.34F;
 
-			 RectangleF newr = new RectangleF((float)(fLeftPos * ps.Graph.ClientPageSize.Width),
+			 RectangleF newr = new RectangleF(fLeftPos * ps.Graph.ClientPageSize.Width,
 				 y1,
 				 fExpectedDiaphragmWidth,
 				 fExpectedDiaphragmHeight);
@@ -679,7 +679,7 @@ namespace concretefasteningsprinter
 				string strFirma = Firma == TypeFirma.Zenmevel ? "Zenmevel" : "Soldarix";
 				string strVersion =  SytaRel.VersionUtil.GetVersionText(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
 
-				r1.Y = (float)size.Height/3F;
+				r1.Y = size.Height/3F;
 				r1.X = PageWidth * mr;
 				 
 				brickGraph.DrawString(strFirma + " - " + strVersion, System.Drawing.Color.Black, r1, DevExpress.XtraPrinting.BorderSide.None);
@@ -713,7 +713,7 @@ namespace concretefasteningsprinter
 					brickGraph.ForeColor = Color.White;
 					brickGraph.DrawRect(r,BorderSide.None,c,c);
 					
-					r1.Y = (float)size.Height/3F;
+					r1.Y = size.Height/3F;
 					r1.X = PageWidth * mr;
 					brickGraph.DrawString("Voorbeeldbedrijf", Color.White, r1, BorderSide.None);
 				
@@ -772,7 +772,7 @@ namespace concretefasteningsprinter
 					r.Width = PageWidth;
 					brickGraph.DrawRect(r,BorderSide.None,c,c);
 
-					r1.Y = (float)size.Height/3F;
+					r1.Y = size.Height/3F;
 					r1.X = PageWidth * mr;
 					brickGraph.DrawString("Voorbeeldlaan 2 ", Color.Black, r1, BorderSide.None);
 
