@@ -189,10 +189,9 @@ namespace concretefasteningsprinter
 					 _X = rec.X + 0.5F * (s.Width - ext.Width);
 				 }
 		
-				 bool bOneLine = true;
-				 bOneLine = DrawString(_X, texts[i]);
+				 bool bMultiLine = DrawString(_X, texts[i]);
 
-				 if (bOneLine)
+				 if (bMultiLine)
 					 bTextNedRegel = true;
 
 				 _X = rec.X + s.Width;
