@@ -557,7 +557,6 @@ namespace concretefasteningsprinter
 		 {
 			 try
 			 {
-			 RtfExportOptions rtfopt = new RtfExportOptions();
 
 				ps.ExportToRtf(rtf_output);
 
