@@ -1070,7 +1070,7 @@ namespace concretefasteningsprinter
                 bool[] randen = null;
                 _model.CalculateAfstanden(out afstanden, out randen);
                 var boltsAndEdges = new BoltsAndEdgesHelper(afstanden, randen);
-                var article = new EN1992_4_2_A6_2_7(default(EN1992_4_1AnchorType), boltsAndEdges, _design.f_ck_cube,
+                var article = new EN1992_4_2_A6_2_7(EN1992_4_1AnchorType.CastInPlace, boltsAndEdges, _design.f_ck_cube,
                                                     _model.Betongescheurd,
                                                     _model.Ankers[0].BoltProperties.EffectiveLength,
                                                     _model.ConcretePlate.HoogteBeton,
