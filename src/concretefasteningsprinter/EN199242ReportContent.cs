@@ -138,7 +138,7 @@ namespace concretefasteningsprinter
             _output.SkipLine(1);
             if (_model.Ndz != 0 || _model.Mdy != 0)
             {
-                var T = new[]
+                var header = new[]
                             {
                                 EN199242Resources.Normaalkracht,
                                 EN199242Resources.bezwijkmechanisme,
@@ -146,19 +146,19 @@ namespace concretefasteningsprinter
                                 EN199242Resources.NEd,
                                 EN199242Resources.UnityCheck + "\n"
                             };
-                var T2 = new[] { "", "", "", "", "" };
-                _output.CreateTable(5, percent2, T, alignments2);
+                var line = new[] { "", "", "", "", "" };
+                _output.CreateTable(5, percent2, header, alignments2);
 
-                FillUCLine(percent2, true, alignments2, T2, _design.SteelTensionUC, maxUc);
-                FillUCLine(percent2, true, alignments2, T2, _design.PulloutUC, maxUc);
-                FillUCLine(percent2, true, alignments2, T2, _design.ConcreteConeUC, maxUc);
-                FillUCLine(percent2, true, alignments2, T2, _design.SplittingUC, maxUc);
-                FillUCLine(percent2, true, alignments2, T2, _design.BlowoutUC, maxUc);
+                FillUCLine(percent2, true, alignments2, line, _design.SteelTensionUC, maxUc);
+                FillUCLine(percent2, true, alignments2, line, _design.PulloutUC, maxUc);
+                FillUCLine(percent2, true, alignments2, line, _design.ConcreteConeUC, maxUc);
+                FillUCLine(percent2, true, alignments2, line, _design.SplittingUC, maxUc);
+                FillUCLine(percent2, true, alignments2, line, _design.BlowoutUC, maxUc);
                 _output.SkipLine(1);
             }
             if (_model.Vdx != 0)
             {
-                var T = new[]
+                var header = new[]
                             {
                                 EN199242Resources.Dwarskracht,
                                 EN199242Resources.bezwijkmechanisme,
@@ -166,21 +166,21 @@ namespace concretefasteningsprinter
                                 EN199242Resources.VEd,
                                 EN199242Resources.UnityCheck + "\n"
                             };
-                var T2 = new[] { "", "", "", "", "" };
+                var line = new[] { "", "", "", "", "" };
                 _output.Font = _sectionFont;
-                _output.CreateTable(5, percent2, T, alignments2);
+                _output.CreateTable(5, percent2, header, alignments2);
                 _output.Font = _standardFont;
 
-                FillUCLine(percent2, false, alignments2, T2, _design.ShearforceUC, maxUc);
-                FillUCLine(percent2, false, alignments2, T2, _design.ConcretePryOutUC, maxUc);
-                FillUCLine(percent2, false, alignments2, T2, _design.ConcreteEdgeUC, maxUc);
+                FillUCLine(percent2, false, alignments2, line, _design.ShearforceUC, maxUc);
+                FillUCLine(percent2, false, alignments2, line, _design.ConcretePryOutUC, maxUc);
+                FillUCLine(percent2, false, alignments2, line, _design.ConcreteEdgeUC, maxUc);
                 _output.SkipLine(1);
             }
             if (_model.Vdx != 0)
             {
                 if (_model.Ndz != 0 || _model.Mdy != 0)
                 {
-                    var T = new[]
+                    var header = new[]
                                 {
                                     EN199242Resources.Combination,
                                     EN199242Resources.bezwijkmechanisme,
@@ -188,23 +188,23 @@ namespace concretefasteningsprinter
                                     EN199242Resources.UCVmax,
                                     EN199242Resources.UnityCheck + "\n"
                                 };
-                    var T2 = new[] { "", "", "", "", "" };
+                    var line = new[] { "", "", "", "", "" };
                     _output.Font = _sectionFont;
-                    _output.CreateTable(5, percent2, T, alignments2);
+                    _output.CreateTable(5, percent2, header, alignments2);
                     _output.Font = _standardFont;
-                    FillUCLine(percent2, false, alignments2, T2, _design.CombinedShearAndTensionUC, maxUc);
+                    FillUCLine(percent2, false, alignments2, line, _design.CombinedShearAndTensionUC, maxUc);
                 }
             }
             _output.SkipLine(1);
             _output.Font = _standardFont;
-            var T3 = new[] { "", "", "", "", "\n" };
-            T3[0] = EN199242Resources.MaximumUnityCheck;
-            T3[1] = maxUc.ToString();
-            _output.CreateTable(5, percent2, T3, alignments2);
+            var footer = new[] { "", "", "", "", "\n" };
+            footer[0] = EN199242Resources.MaximumUnityCheck;
+            footer[1] = maxUc.ToString();
+            _output.CreateTable(5, percent2, footer, alignments2);
             var conclusie = maxUc.Value < 1 ? EN199242Resources.VerbindingVoldoet : EN199242Resources.VerbindingVoldoetNiet;
-            T3[0] = EN199242Resources.Conclusie;
-            T3[1] = String.Format(conclusie, _model.Ankers[0].BoltProperties.Description);
-            _output.CreateTable(5, percent2, T3, alignments2);
+            footer[0] = EN199242Resources.Conclusie;
+            footer[1] = String.Format(conclusie, _model.Ankers[0].BoltProperties.Description);
+            _output.CreateTable(5, percent2, footer, alignments2);
 
             if (_union)
             {
