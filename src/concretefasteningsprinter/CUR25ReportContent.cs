@@ -637,8 +637,7 @@ namespace concretefasteningsprinter
             Sperc[0] = 50;
             Sperc[1] = 50;
             float[] percent2 = { (float)9.6, (float)66.4, 2, 2, 10, 10 };
-            CUR25Model model = _model;
-            bool group = model.Figuur24 == 0;
+            bool group = _model.Figuur24 == 0;
 
             System.Drawing.StringAlignment[] alignments
                    = { StringAlignment.Near, StringAlignment.Near, StringAlignment.Far, StringAlignment.Far, StringAlignment.Far, StringAlignment.Near };
