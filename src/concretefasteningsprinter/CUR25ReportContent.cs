@@ -841,43 +841,43 @@ namespace concretefasteningsprinter
             _output.DrawString(Properties.CUR25Resources.ControleVanDeRandenAlsHetCriteriumCI05HEfOptreedt + "\n");
             _output.SkipLine(2);
 
-            double aqf = 0.5 * _model.Ankers[0].BoltProperties.EffectiveLength;
+            double toetsafstand = 0.5 * _model.Ankers[0].BoltProperties.EffectiveLength;
 
             percent2 = new float[] { (float)9.6, 10, 10, (float)50.3, 20, (float)0.1 };
             alignments = new StringAlignment[] { StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near, StringAlignment.Near };
             string ctext = "=     {0}";
-            string[] atc = { "", ctext, "mm", "{0} {1}", "", "\n" };
+            string[] randLine = { "", ctext, "mm", "{0} {1}", "", "\n" };
             if (_model.C1_1Needed)
             {
-                atc[0] = "c~1,1~";
-                atc[1] = string.Format(ctext, _model.C1_1);
-                atc[3] = "{0} {1}";
-                Article8_2_1_6Helper(aqf, _model.C1_1, atc);
-                _output.CreateTable(6, percent2, atc, alignments);
+                randLine[0] = "c~1,1~";
+                randLine[1] = string.Format(ctext, _model.C1_1);
+                randLine[3] = "{0} {1}";
+                Article8_2_1_6Helper(toetsafstand, _model.C1_1, randLine);
+                _output.CreateTable(6, percent2, randLine, alignments);
             }
             if (_model.C1_2Needed)
             {
-                atc[0] = "c~1,2~";
-                atc[1] = string.Format(ctext, _model.C1_2);
-                atc[3] = "{0} {1}";
-                Article8_2_1_6Helper(aqf, _model.C1_2, atc);
-                _output.CreateTable(6, percent2, atc, alignments);
+                randLine[0] = "c~1,2~";
+                randLine[1] = string.Format(ctext, _model.C1_2);
+                randLine[3] = "{0} {1}";
+                Article8_2_1_6Helper(toetsafstand, _model.C1_2, randLine);
+                _output.CreateTable(6, percent2, randLine, alignments);
             }
             if (_model.C2_1Needed)
             {
-                atc[0] = "c~2,1~";
-                atc[1] = string.Format(ctext, _model.C2_1);
-                atc[3] = "{0} {1}";
-                Article8_2_1_6Helper(aqf, _model.C2_1, atc);
-                _output.CreateTable(6, percent2, atc, alignments);
+                randLine[0] = "c~2,1~";
+                randLine[1] = string.Format(ctext, _model.C2_1);
+                randLine[3] = "{0} {1}";
+                Article8_2_1_6Helper(toetsafstand, _model.C2_1, randLine);
+                _output.CreateTable(6, percent2, randLine, alignments);
             }
             if (_model.C2_2Needed)
             {
-                atc[0] = "c~2,2~";
-                atc[1] = string.Format(ctext, _model.C2_2);
-                atc[3] = "{0} {1}";
-                Article8_2_1_6Helper(aqf, _model.C2_2, atc);
-                _output.CreateTable(6, percent2, atc, alignments);
+                randLine[0] = "c~2,2~";
+                randLine[1] = string.Format(ctext, _model.C2_2);
+                randLine[3] = "{0} {1}";
+                Article8_2_1_6Helper(toetsafstand, _model.C2_2, randLine);
+                _output.CreateTable(6, percent2, randLine, alignments);
             }
 
             if (!_design.Needforcheck_8_2_1_6)
