@@ -928,38 +928,38 @@ namespace concretefasteningsprinter
                                                                      "=", (cc_cur.N_Rk_cb / 1000 / _design.GammaMcbTension).ToString("F1", _nfi), " kN\n" };
                             _output.CreateTable(6, percent2, table8_2_16AsWaardenVanNRdSp, alignments);
                             _output.SkipLine(1);
-                            string[] table000 = { "N^0^~Rk;cb~", "" , "", "", "", "" };
+                            string[] tableCalcNRk0RkCbFormula = { "N^0^~Rk;cb~", "" , "", "", "", "" };
 
                             string d_h = (cc_cur.D_h_d_1_5) ? "7.4" : "6.7*(d~h~^2^/d^2^-1)^0.5^";
-                            table000[1] = string.Format("=  " + d_h + "*" + idstring + "*d*f'~ck~^0.5^\n");
-                            _output.CreateTable(6, percent2, table000, alignments);
+                            tableCalcNRk0RkCbFormula[1] = string.Format("=  " + d_h + "*" + idstring + "*d*f'~ck~^0.5^\n");
+                            _output.CreateTable(6, percent2, tableCalcNRk0RkCbFormula, alignments);
 
                             string d_h_d1_5 = (!cc_cur.D_h_d_1_5) ? "6.7*(" + cc_cur.d_h + "^2^/" + cc_cur.d + "^2^-1)^0.5^" : "7.4";
                             string tmpstr = "=  " + d_h_d1_5 + "*" + cc_cur.c.ToString() + "*" + cc_cur.d.ToString() + "*" + _design.f_ck.ToString() + "^0.5^";
 
-                            string[] table0001 = { "N^0^~Rk;cb~" , tmpstr , "", "=", (cc_cur.N_0_Rk_cb / 1000.0).ToString("F2", _nfi), " kN\n" };
-                            _output.CreateTable(6, percent2, table0001, alignments);
+                            string[] tableCalcNRk0RkCb = { "N^0^~Rk;cb~" , tmpstr , "", "=", (cc_cur.N_0_Rk_cb / 1000.0).ToString("F2", _nfi), " kN\n" };
+                            _output.CreateTable(6, percent2, tableCalcNRk0RkCb, alignments);
 
                             percent2 = new float[] { (float)9.6, 35, (float)1.4, 34, 10, 10 };
                             alignments[2] = System.Drawing.StringAlignment.Far;
                             alignments[3] = System.Drawing.StringAlignment.Far;
                             alignments[4] = System.Drawing.StringAlignment.Far;
-                            string[] table0002 = { "@Y~A,Nb~" , "=  A~c,Nb~/A^0^~c;Nb~", "=", cc_cur.A_c_Nb.ToString("F0", _nfi) + " / " + cc_cur.A_0_c_Nb.ToString("F0", _nfi) + "  =", cc_cur.Psi_A_Nb.ToString("F2", _nfi), "\n" };
-                            _output.CreateTable(6, percent2, table0002, alignments);
+                            string[] tableCalcPsiANb = { "@Y~A,Nb~" , "=  A~c,Nb~/A^0^~c;Nb~", "=", cc_cur.A_c_Nb.ToString("F0", _nfi) + " / " + cc_cur.A_0_c_Nb.ToString("F0", _nfi) + "  =", cc_cur.Psi_A_Nb.ToString("F2", _nfi), "\n" };
+                            _output.CreateTable(6, percent2, tableCalcPsiANb, alignments);
 
-                            string[] table0003 = { "@Y~S,Nb~", "", "", "=", cc_cur.Psi_s_Nb.ToString("F1",_nfi), "\n" };
+                            string[] tableCalcPsiSNb = { "@Y~S,Nb~", "", "", "=", cc_cur.Psi_s_Nb.ToString("F1",_nfi), "\n" };
                             string cc = (j == 0) ? "~~c~2,1~;c~2,2~" : "~~c~1,1~;c~1,2~";
-                            table0003[1] = String.Format("=  min(1,{{0.7+0.3*(min[ {0}]/{1})}})", cc, idstring);
-                            _output.CreateTable(6, percent2, table0003, alignments);
+                            tableCalcPsiSNb[1] = String.Format("=  min(1,{{0.7+0.3*(min[ {0}]/{1})}})", cc, idstring);
+                            _output.CreateTable(6, percent2, tableCalcPsiSNb, alignments);
 
-                            string[] table0004 = { "@Y~ec,Nb~" , String.Format("=  min(1,{{1/[1+2*(~~e~N~/6*{0})]}})", idstring), "=", 
+                            string[] tableCalcPsiEcNb = { "@Y~ec,Nb~" , String.Format("=  min(1,{{1/[1+2*(~~e~N~/6*{0})]}})", idstring), "=", 
                                                     String.Format("min(1,{{1/[1+2*({0}/6*{1})]}})=", cc_cur.e_N.ToString("F0", _nfi), cc_cur.c.ToString("F0", _nfi)), 
                                                     cc_cur.Psi_ec_Nb.ToString("F2",_nfi), "\n" };
-                            _output.CreateTable(6, percent2, table0004, alignments);
+                            _output.CreateTable(6, percent2, tableCalcPsiEcNb, alignments);
 
                             string strCracked = (_model.Betongescheurd) ? Properties.CUR25Resources.GescheurdBeton : "";
-                            string[] table0005 = { "@Y~ucr,N~", "=  " + cc_cur.Psi_ucr_Nb.ToString("F2", _nfi) + " " + strCracked, "", "", "", "\n" };
-                            _output.CreateTable(6, percent2, table0005, alignments);
+                            string[] tableCalcPsiucrNb = { "@Y~ucr,N~", "=  " + cc_cur.Psi_ucr_Nb.ToString("F2", _nfi) + " " + strCracked, "", "", "", "\n" };
+                            _output.CreateTable(6, percent2, tableCalcPsiucrNb, alignments);
                             _output.SkipLine(1);
                         }
                         ++index;
