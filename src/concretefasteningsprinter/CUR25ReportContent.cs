@@ -1120,8 +1120,8 @@ namespace concretefasteningsprinter
                 {
                     c_2 = br.C_2.ToString("F0", _nfi);
                 }
-                string[] tableCalcScrN = { "V~Rd;c~", "= V^0^~Rk;c~*@Y~A,V~*@Y~h,V~*@Y ~s,V~*@Y~ec,V~*@Y~@a,V~*@Y~ucr,V~/ @g~Mc~", "", "=", _design.ConcreteEdgeUC.Strength.ToString("F1", _nfi), " kN\n" };
-                _output.CreateTable(6, percent2, tableCalcScrN, alignments);
+                string[] tableCalcVRdC = { "V~Rd;c~", "= V^0^~Rk;c~*@Y~A,V~*@Y~h,V~*@Y ~s,V~*@Y~ec,V~*@Y~@a,V~*@Y~ucr,V~/ @g~Mc~", "", "=", _design.ConcreteEdgeUC.Strength.ToString("F1", _nfi), " kN\n" };
+                _output.CreateTable(6, percent2, tableCalcVRdC, alignments);
                 _output.SkipLine(1);
 
                 percent2[1] = 10;
@@ -1132,34 +1132,34 @@ namespace concretefasteningsprinter
                 alignments[1] = System.Drawing.StringAlignment.Near;
                 alignments[2] = System.Drawing.StringAlignment.Far;
 
-                string[] tableCalcNRk0RkC = { "V^0^~Rk;c~", "=  k4*f^'^~ck~^0.5^*c~1~^1.5^", "=",
+                string[] tableCalcVRk0RkC = { "V^0^~Rk;c~", "=  k4*f^'^~ck~^0.5^*c~1~^1.5^", "=",
                                               String.Format("{0}*{1}^0.5^*{2}^1.5^  =", br.K_4.ToString("F1", _nfi), _design.f_ck.ToString("F0", _nfi), c_1),
                                                 (br.V_0_Rk_c / 1000).ToString("F1", _nfi), " kN\n" };
-                _output.CreateTable(6, percent2, tableCalcNRk0RkC, alignments);
+                _output.CreateTable(6, percent2, tableCalcVRk0RkC, alignments);
                 _output.SkipLine(1);
 
-                string[] tableCalcPsiAN = { "@Y~A,V~", "=  A~c,V~/A^0^~c;V~", "=", br.A_c_V.ToString("F0", _nfi) + " / " + br.A_0_c_V.ToString("F0", _nfi) + "  =", br.Psi_A_V.ToString("F2", _nfi), "\n" };
-                _output.CreateTable(6, percent2, tableCalcPsiAN, alignments);
+                string[] tableCalcPsiAV = { "@Y~A,V~", "=  A~c,V~/A^0^~c;V~", "=", br.A_c_V.ToString("F0", _nfi) + " / " + br.A_0_c_V.ToString("F0", _nfi) + "  =", br.Psi_A_V.ToString("F2", _nfi), "\n" };
+                _output.CreateTable(6, percent2, tableCalcPsiAV, alignments);
 
                 string ch = "=  max((1.5*c~1~/h)^1/3^,1)";
                 string Ch = "max((1.5*" + c_1 + "/" + br.H.ToString("F0", _nfi) + ")^1/3^,1)  =";
 
-                string[] tableCalcPsiSN = { "@Y~h,V~", ch, "=", Ch, br.Psi_h_V.ToString("F2", _nfi), "\n" };
-                _output.CreateTable(6, percent2, tableCalcPsiSN, alignments);
+                string[] tableCalcPsihV = { "@Y~h,V~", ch, "=", Ch, br.Psi_h_V.ToString("F2", _nfi), "\n" };
+                _output.CreateTable(6, percent2, tableCalcPsihV, alignments);
 
-                string[] tableCalcPse_c = { "@Y~s,V~", "=  min((0.7+0.3*(c~2~/1.5c~1~),1)", "=", "min((0.7+0.3*("+ c_2 +"/1.5*"+ c_1+"),1) =", br.Psi_s_V.ToString("F2", _nfi), "\n" };
-                _output.CreateTable(6, percent2, tableCalcPse_c, alignments);
+                string[] tableCalcPsisV = { "@Y~s,V~", "=  min((0.7+0.3*(c~2~/1.5c~1~),1)", "=", "min((0.7+0.3*("+ c_2 +"/1.5*"+ c_1+"),1) =", br.Psi_s_V.ToString("F2", _nfi), "\n" };
+                _output.CreateTable(6, percent2, tableCalcPsisV, alignments);
 
-                string[] tableCalcPsire = { "@Y~ec,V~", "=  min((1/[1+2*(e~V~/3*c~1~)]),1)", "=",
+                string[] tableCalcPsiecV = { "@Y~ec,V~", "=  min((1/[1+2*(e~V~/3*c~1~)]),1)", "=",
                                             "min((1/[1+2*("+br.E_V.ToString("F2",_nfi)+"/3*"+c_1+")]),1) ="
                 , br.Psi_ec_V.ToString("F2", _nfi), "\n" };
-                _output.CreateTable(6, percent2, tableCalcPsire, alignments);
+                _output.CreateTable(6, percent2, tableCalcPsiecV, alignments);
 
                 string[] tableCalcalpha = {"@Y~@a,V~", "=  " + br.Psi_alpha_V.ToString("F2", _nfi) + " "  , "", "", "", "\n" };
                 _output.CreateTable(6, percent2, tableCalcalpha, alignments);
 
-                string[] tableCalcPsiucrN = { "@Y~ucr,V~", "=  " + br.Psi_ucr_V.ToString("F2", _nfi) + " ", "", "", "", "\n" };
-                _output.CreateTable(6, percent2, tableCalcPsiucrN, alignments);
+                string[] tableCalcPsiucrV = { "@Y~ucr,V~", "=  " + br.Psi_ucr_V.ToString("F2", _nfi) + " ", "", "", "", "\n" };
+                _output.CreateTable(6, percent2, tableCalcPsiucrV, alignments);
             }
             if (_union)
             {
