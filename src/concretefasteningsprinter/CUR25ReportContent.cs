@@ -1063,8 +1063,8 @@ namespace concretefasteningsprinter
                                                 (_design.ConcretePryOutUC.Strength).ToString("F1",_nfi), " kN\n"};
             _output.CreateTable(6, percent2, tableCalcVRdmc, alignments);
             _output.SkipLine(1);
-            string[] tableCalcAnkerbusNRdSBus = { "N~Rk;c~", Properties.CUR25Resources.ZieNRkCArtikel8214Betonkegelbreuk, "", "=", (_design.Cur25_8_2_1_4.N_Rk_c / 1000).ToString("F1", _nfi), " kN\n" };
-            _output.CreateTable(6, percent2, tableCalcAnkerbusNRdSBus, alignments);
+            string[] tableCalcNRkC = { "N~Rk;c~", Properties.CUR25Resources.ZieNRkCArtikel8214Betonkegelbreuk, "", "=", (_design.Cur25_8_2_1_4.N_Rk_c / 1000).ToString("F1", _nfi), " kN\n" };
+            _output.CreateTable(6, percent2, tableCalcNRkC, alignments);
             if (_union)
             {
                 _output.brickGraph.EndUnionRect();
