@@ -197,8 +197,8 @@ namespace concretefasteningsprinter
             percent = new float[] { 22, 0, 15, 10 };
 
             float yStart = _output.Y;  //to align the second column
-            float imagePercextion = .47f;
-            float imageXstart = imagePercextion * _output.brickGraph.ClientPageSize.Width;
+            float imageXstartFraction = .47f;
+            float imageXstart = imageXstartFraction * _output.brickGraph.ClientPageSize.Width;
 
             Rectangle rRand = new Rectangle((int)imageXstart, (int)yStart, (int)(_output.brickGraph.ClientPageSize.Width - imageXstart), (int)(_output.brickGraph.ClientPageSize.Height - yStart));
             _output.DrawImage(_drawingFasteners, rRand);
