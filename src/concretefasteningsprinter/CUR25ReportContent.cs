@@ -32,7 +32,7 @@ namespace concretefasteningsprinter
             _output = new myOutput();
         }
 
-        public CUR25ReportContent(myOutput output1,
+        public CUR25ReportContent(myOutput output,
                                     Image logo,
                                     Projectgegevens project,
                                     CUR25Model model,
@@ -41,7 +41,7 @@ namespace concretefasteningsprinter
                                     bool union)
         {
             _logo = logo;
-            _output = output1;
+            _output = output;
             _union = union;
             CreateOutputContent(project, model, design, image);
         }

@@ -34,10 +34,10 @@ namespace concretefasteningsprinter
             _output = new myOutput();
         }
 
-        public EN199242ReportContent(myOutput output1, Image logo, Projectgegevens project, EN1992_4_2Model model, EN1992_4_2Design design, System.Drawing.Image image, bool union)
+        public EN199242ReportContent(myOutput output, Image logo, Projectgegevens project, EN1992_4_2Model model, EN1992_4_2Design design, System.Drawing.Image image, bool union)
         {
             _logo = logo;
-            _output = output1;
+            _output = output;
             _union = union;
             CreateOutputContent(project, model, design, image);
         }

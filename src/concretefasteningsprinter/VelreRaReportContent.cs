@@ -34,11 +34,11 @@ namespace concretefasteningsprinter
             _output = new myOutput();  // a new output
         }
 
-        public VelreRaReportContent(myOutput output1, Image logo, Projectgegevens project, 
+        public VelreRaReportContent(myOutput output, Image logo, Projectgegevens project, 
                             VelreRaModel model, VelreRaDesign design, Image image, bool union)  // constructor
         {
             _logo = logo;
-            _output = output1;  
+            _output = output;  
             _union = union;
             CreateOutputContent(project, model, design, image);
        }
