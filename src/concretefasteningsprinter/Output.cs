@@ -152,7 +152,7 @@ namespace concretefasteningsprinter
 			 System.Drawing.SizeF s;
 			 RectangleF rec;
 
-			 float w1 = nfont.GetHeight();
+			 float lineHeight = nfont.GetHeight();
 			 float W;
 			 System.Drawing.SizeF ext = new SizeF();
 			 float hmax = 0;
@@ -164,7 +164,7 @@ namespace concretefasteningsprinter
 			 {
 				 // calculations for spalten_str
 				 w[i] = W * perc[i] / 100;
-				 s = new System.Drawing.SizeF(w[i], w1);
+				 s = new System.Drawing.SizeF(w[i], lineHeight);
 
 				 rec = new RectangleF(new PointF(_X, _Y), new SizeF(s.Width, brickGraph.Font.GetHeight()));
 
