@@ -935,9 +935,9 @@ namespace concretefasteningsprinter
                             _output.CreateTable(6, percent2, tableCalcNRk0RkCbFormula, alignments);
 
                             string d_h_d1_5 = (!cc_cur.D_h_d_1_5) ? "6.7*(" + cc_cur.d_h + "^2^/" + cc_cur.d + "^2^-1)^0.5^" : "7.4";
-                            string tmpstr = "=  " + d_h_d1_5 + "*" + cc_cur.c.ToString() + "*" + cc_cur.d.ToString() + "*" + _design.f_ck.ToString() + "^0.5^";
+                            string n0Values = "=  " + d_h_d1_5 + "*" + cc_cur.c.ToString() + "*" + cc_cur.d.ToString() + "*" + _design.f_ck.ToString() + "^0.5^";
 
-                            string[] tableCalcNRk0RkCb = { "N^0^~Rk;cb~" , tmpstr , "", "=", (cc_cur.N_0_Rk_cb / 1000.0).ToString("F2", _nfi), " kN\n" };
+                            string[] tableCalcNRk0RkCb = { "N^0^~Rk;cb~" , n0Values , "", "=", (cc_cur.N_0_Rk_cb / 1000.0).ToString("F2", _nfi), " kN\n" };
                             _output.CreateTable(6, percent2, tableCalcNRk0RkCb, alignments);
 
                             percent2 = new float[] { (float)9.6, 35, (float)1.4, 34, 10, 10 };
