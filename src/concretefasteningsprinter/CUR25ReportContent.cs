@@ -948,8 +948,8 @@ namespace concretefasteningsprinter
                             _output.CreateTable(6, percent2, tableCalcPsiANb, alignments);
 
                             string[] tableCalcPsiSNb = { "@Y~S,Nb~", "", "", "=", cc_cur.Psi_s_Nb.ToString("F1",_nfi), "\n" };
-                            string cc = (j == 0) ? "~~c~2,1~;c~2,2~" : "~~c~1,1~;c~1,2~";
-                            tableCalcPsiSNb[1] = String.Format("=  min(1,{{0.7+0.3*(min[ {0}]/{1})}})", cc, idstring);
+                            string andereRanden = (j == 0) ? "~~c~2,1~;c~2,2~" : "~~c~1,1~;c~1,2~";
+                            tableCalcPsiSNb[1] = String.Format("=  min(1,{{0.7+0.3*(min[ {0}]/{1})}})", andereRanden, idstring);
                             _output.CreateTable(6, percent2, tableCalcPsiSNb, alignments);
 
                             string[] tableCalcPsiEcNb = { "@Y~ec,Nb~" , String.Format("=  min(1,{{1/[1+2*(~~e~N~/6*{0})]}})", idstring), "=", 
