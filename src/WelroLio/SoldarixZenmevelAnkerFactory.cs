@@ -1185,7 +1185,7 @@ namespace WelroLio
                         List<UnityCheck> bla = concretefasteningdesign.Unitychecklist;
 
                         if (concretefasteningdesign.GetType() == typeof(VelreRaDesign))
-                            bla.Sort(new IUnityCheckComparer());
+                            bla.Sort(new UnityCheckComparer());
                         else
                             bla.Sort();
 
@@ -1206,7 +1206,7 @@ namespace WelroLio
                 Instance.currentAnker = Instance.currentAnker.Next;
             } while (Instance.currentAnker != null);
             if (concretefasteningdesign.GetType() == typeof(VelreRaDesign))
-                PossibleAnchors.Sort(new IComparerBoltAndHighestUCAscending());
+                PossibleAnchors.Sort(new BoltAndHighestUCAscendingComparer());
             else
                 PossibleAnchors.Sort();
 

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 
 namespace concretefastenings
 {
-    public class IUnityCheckComparer : IComparer<UnityCheck>
+    public class UnityCheckComparer : IComparer<UnityCheck>
     {
-        public IUnityCheckComparer()
+        public UnityCheckComparer()
         {
         }
 
@@ -35,7 +35,7 @@ namespace concretefastenings
             }
         }
     }
-    public class IComparerBoltAndHighestUCAscending : IComparer<BoltAndHighestUC>
+    public class BoltAndHighestUCAscendingComparer : IComparer<BoltAndHighestUC>
     {
         public int Compare(BoltAndHighestUC x, BoltAndHighestUC y)
         {            
