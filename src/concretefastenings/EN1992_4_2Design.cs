@@ -31,7 +31,7 @@ namespace concretefastenings
         private double _V_Ed;
         private double _sigma_Ed;
 
-        private EN1992_4_1_A4_4_3_1_2 _en199242_4_4_3_1_2;
+        private EN1992_4_1_A4_4_3_1_2 _en199241_4_4_3_1_2;
         private EN1992_4_1_A4_4_3_1_1 _en199241_4_4_3_1_1;
         private CUR25_6_3_3 _cur25_6_3_3;
         private EN1992_4_2_A6_2_3 _en199242_6_2_3_bolt;
@@ -68,8 +68,8 @@ namespace concretefastenings
         /// </summary>
         public EN1992_4_1_A4_4_3_1_2 En199241_4_4_3_1_2
         {
-            get { return _en199242_4_4_3_1_2; }
-            set { _en199242_4_4_3_1_2 = value; }
+            get { return _en199241_4_4_3_1_2; }
+            set { _en199241_4_4_3_1_2 = value; }
         }
         /// <summary>
         /// En199241_4_4_3_1_1
@@ -225,7 +225,7 @@ namespace concretefastenings
                 if (this._stopDesign) return;
 
                 this._en199242_6_2_4 = new EN1992_4_2_A6_2_4(((EN1992_4_2Model)this._model).Betongescheurd, this._f_ck_cube, this._anker.BoltProperties.JawSize, this._anker.BoltProperties.Diameter);
-                this._N_Rd_p = this._en199242_6_2_4.N_Rk_p / this._en199242_4_4_3_1_2.Gamma_M_p;
+                this._N_Rd_p = this._en199242_6_2_4.N_Rk_p / this._en199241_4_4_3_1_2.Gamma_M_p;
                 this._pulloutUC.SetUnityCheck("6.2.4", FailureMechanism.Uittrekken, this._N_Rd_p, this._N_h_Ed);
 
                 if (this._stopDesign) return;
@@ -239,7 +239,7 @@ namespace concretefastenings
                 BoltsAndEdgesHelper helper = new BoltsAndEdgesHelper(afstanden, hoeken);
                 this._en199242_6_2_5 = new EN1992_4_2_A6_2_5(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, hoeken,
                                     this._model.Ankers.Count, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength, this._e_N);
-                this._N_Rd_c = this._en199242_6_2_5.N_Rk_c / this._en199242_4_4_3_1_2.Gamma_M_c;
+                this._N_Rd_c = this._en199242_6_2_5.N_Rk_c / this._en199241_4_4_3_1_2.Gamma_M_c;
                 this._concreteConeUC.SetUnityCheck("6.2.5", FailureMechanism.Betonkegelbreuk, this._N_Rd_c, this._N_g_Ed);
 
                 if (this._stopDesign) return;
@@ -250,7 +250,7 @@ namespace concretefastenings
                                     this._anker.BoltProperties.EffectiveLength, this._en199242_6_2_4, this._en199242_6_2_5, this._cur25_6_3_3);
                 if (!this._en199242_6_2_6.NoNeedForSplitCalculation)
                 {
-                    this._N_Rd_sp = this._en199242_6_2_6.N_Rk_sp / this._en199242_4_4_3_1_2.Gamma_M_sp;
+                    this._N_Rd_sp = this._en199242_6_2_6.N_Rk_sp / this._en199241_4_4_3_1_2.Gamma_M_sp;
                     this._splittingUC.SetUnityCheck("6.2.6", FailureMechanism.Splijten, this._N_Rd_sp, this._N_g_Ed);
                     if (this._stopDesign) return;
                 }
@@ -270,7 +270,7 @@ namespace concretefastenings
                 }
                 if (mindummy != double.MaxValue && this._needforcheck_6_2_7)
                 {
-                    this._N_Rd_cb = mindummy / this._en199242_4_4_3_1_2.Gamma_M_c;
+                    this._N_Rd_cb = mindummy / this._en199241_4_4_3_1_2.Gamma_M_c;
                     this._blowoutUC.SetUnityCheck("6.2.6", FailureMechanism.ZijdelingsUitbreken, this._N_Rd_cb, 1000 * ((EN1992_4_2Model)this._model).Ndz);
 
                     if (this._stopDesign) return;
@@ -420,8 +420,8 @@ namespace concretefastenings
         /// </summary>
         private void RetrieveConcreteSafety()
         {
-            this._en199242_4_4_3_1_2 = new EN1992_4_1_A4_4_3_1_2(EN1992_4_1_LoadingType.Tensile);
-            this._gamma_Mc_tension = this._en199242_4_4_3_1_2.Gamma_M_c;
+            this._en199241_4_4_3_1_2 = new EN1992_4_1_A4_4_3_1_2(EN1992_4_1_LoadingType.Tensile);
+            this._gamma_Mc_tension = this._en199241_4_4_3_1_2.Gamma_M_c;
         }
         #endregion
 
