@@ -180,7 +180,7 @@ namespace concretefastenings
             }
 
             _cur25_8_2_1_6 = new CUR25_8_2_1_6(CUR25AnchorType.Ingestort, boltsandedgeshelper, _f_ck, _model.Betongescheurd, _anker.BoltProperties.EffectiveLength, this._model.ConcretePlate.HoogteBeton,this._anker.BoltProperties.Diameter,this._anker.BoltProperties.JawSize, this._e_N);
-            double minUc = double.MaxValue;
+            double minN_Rk_cb = double.MaxValue;
 
             _needforcheck_8_2_1_6 = false;
 
@@ -189,16 +189,16 @@ namespace concretefastenings
                 if (_cur25_8_2_1_6.Determine_N_Rk_cb(i))
                     _needforcheck_8_2_1_6 = true;
                 
-                if (_cur25_8_2_1_6.N_Rk_cb < minUc && _needforcheck_8_2_1_6)
+                if (_cur25_8_2_1_6.N_Rk_cb < minN_Rk_cb && _needforcheck_8_2_1_6)
                 {
-                    minUc = _cur25_8_2_1_6.N_Rk_cb;
+                    minN_Rk_cb = _cur25_8_2_1_6.N_Rk_cb;
                 }
 
             }
 
-            if (minUc != double.MaxValue && _needforcheck_8_2_1_6)
+            if (minN_Rk_cb != double.MaxValue && _needforcheck_8_2_1_6)
             {
-                _N_Rd_cb = minUc / _cur25_6_4_1.Gamma_M_cb;
+                _N_Rd_cb = minN_Rk_cb / _cur25_6_4_1.Gamma_M_cb;
                 _blowoutUC.SetUnityCheck("8.2.1.6", FailureMechanism.ZijdelingsUitbreken, _N_Rd_cb, _model.Ndz*1000.0, 0);
                 if (this._stopDesign) return;
             }

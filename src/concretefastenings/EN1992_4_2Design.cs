@@ -259,18 +259,18 @@ namespace concretefastenings
 
                 this._en199242_6_2_7 = new EN1992_4_2_A6_2_7(EN1992_4_1AnchorType.CastInPlace, helper, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength,
                                                         this._model.ConcretePlate.HoogteBeton, this._anker.BoltProperties.Diameter, this._anker.BoltProperties.JawSize, this._e_N);
-                double mindummy = double.MaxValue;
+                double minN_Rk_cb = double.MaxValue;
                 this._needforcheck_6_2_7 = false;
                 for (int hoek = 0; hoek < 4; hoek++)
                 {
                     if (this._en199242_6_2_7.Determine_N_Rk_cb(hoek))
                         this._needforcheck_6_2_7 = true;
-                    if (this._en199242_6_2_7.N_Rk_cb < mindummy && this._needforcheck_6_2_7 == true)
-                        mindummy = this._en199242_6_2_7.N_Rk_cb;
+                    if (this._en199242_6_2_7.N_Rk_cb < minN_Rk_cb && this._needforcheck_6_2_7 == true)
+                        minN_Rk_cb = this._en199242_6_2_7.N_Rk_cb;
                 }
-                if (mindummy != double.MaxValue && this._needforcheck_6_2_7)
+                if (minN_Rk_cb != double.MaxValue && this._needforcheck_6_2_7)
                 {
-                    this._N_Rd_cb = mindummy / this._en199241_4_4_3_1_2.Gamma_M_c;
+                    this._N_Rd_cb = minN_Rk_cb / this._en199241_4_4_3_1_2.Gamma_M_c;
                     this._blowoutUC.SetUnityCheck("6.2.6", FailureMechanism.ZijdelingsUitbreken, this._N_Rd_cb, 1000 * ((EN1992_4_2Model)this._model).Ndz);
 
                     if (this._stopDesign) return;
