@@ -233,11 +233,11 @@ namespace concretefastenings
                 if (Double.IsNaN(this._e_N))
                     this._e_N = 0;
                 double[] afstanden;
-                bool[] hoeken;
-                this._model.CalculateAfstanden(out afstanden, out hoeken);
+                bool[] randen;
+                this._model.CalculateAfstanden(out afstanden, out randen);
 
-                BoltsAndEdgesHelper helper = new BoltsAndEdgesHelper(afstanden, hoeken);
-                this._en199242_6_2_5 = new EN1992_4_2_A6_2_5(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, hoeken,
+                BoltsAndEdgesHelper helper = new BoltsAndEdgesHelper(afstanden, randen);
+                this._en199242_6_2_5 = new EN1992_4_2_A6_2_5(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, randen,
                                     this._model.Ankers.Count, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength, this._e_N);
                 this._N_Rd_c = this._en199242_6_2_5.N_Rk_c / this._en199241_4_4_3_1_2.Gamma_M_c;
                 this._concreteConeUC.SetUnityCheck("6.2.5", FailureMechanism.Betonkegelbreuk, this._N_Rd_c, this._N_g_Ed);
@@ -245,7 +245,7 @@ namespace concretefastenings
                 if (this._stopDesign) return;
 
                 EN1992_4_2Model model = this._model as EN1992_4_2Model;
-                this._en199242_6_2_6 = new EN1992_4_2_A6_2_6(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, hoeken,
+                this._en199242_6_2_6 = new EN1992_4_2_A6_2_6(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, randen,
                                     this._model.Ankers.Count, this._model.ConcretePlate.HoogteBeton,
                                     this._anker.BoltProperties.EffectiveLength, this._en199242_6_2_4, this._en199242_6_2_5, this._cur25_6_3_3);
                 if (!this._en199242_6_2_6.NoNeedForSplitCalculation)
@@ -261,9 +261,9 @@ namespace concretefastenings
                                                         this._model.ConcretePlate.HoogteBeton, this._anker.BoltProperties.Diameter, this._anker.BoltProperties.JawSize, this._e_N);
                 double minN_Rk_cb = double.MaxValue;
                 this._needforcheck_6_2_7 = false;
-                for (int hoek = 0; hoek < 4; hoek++)
+                for (int rand = 0; rand < 4; rand++)
                 {
-                    if (this._en199242_6_2_7.Determine_N_Rk_cb(hoek))
+                    if (this._en199242_6_2_7.Determine_N_Rk_cb(rand))
                         this._needforcheck_6_2_7 = true;
                     if (this._en199242_6_2_7.N_Rk_cb < minN_Rk_cb && this._needforcheck_6_2_7 == true)
                         minN_Rk_cb = this._en199242_6_2_7.N_Rk_cb;
