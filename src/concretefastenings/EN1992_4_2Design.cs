@@ -442,28 +442,28 @@ namespace concretefastenings
             double M_Ed = this._model.Mdy * 1000000;
             double a_z = this._model.Anchorplate.BottomRightPoint.X - this._model.Anchorplate.UpperLeftPoint.X;
             double b_y = this._model.Anchorplate.UpperLeftPoint.Y - this._model.Anchorplate.BottomRightPoint.Y;
-            double dummy1 = 0;
-            double f_ykConnector = this._model.Ankers[0].BoltProperties.BoltSteel.f_yk;
+            double fcc = 0;
+            double f_yk = this._model.Ankers[0].BoltProperties.BoltSteel.f_yk;
 
 
-            TwbetWrapper.TWBET_Str2Betonkwaliteit(ref betonDllInfo, this._model.Betonkwaliteit, ref dummy1, ref this._f_ck_cube);
+            TwbetWrapper.TWBET_Str2Betonkwaliteit(ref betonDllInfo, this._model.Betonkwaliteit, ref fcc, ref this._f_ck_cube);
 
-            double Mu_Rd = 0;
-            double N_Rd = 0;
-            double Mo_Ed = 0;
-            double z = 0;
-            int ImperfectieTest = 0;
-            double kh = 0;
-            int e_m_redistributie = (int)(this._model.Ankers.Count + 2);
-            STR_RES_MY[] e_m_verdeling_N = new STR_RES_MY[e_m_redistributie];
-            int e_m_verdeling_actief = 0;
-            int e_m_opruimen = 1;
-            int e_m_mark1 = 1;
-            TwbetWrapper.TWBET_Bepaal_Mu_voetplaat_ZenmevelAnkers(ref betonDllInfo, this._f_ck_cube, (float)(this._f_ck_cube / 1.5), 1, f_ykConnector, 210000, 20
+            double Myu_neg = 0;
+            double xu_pos = 0;
+            double Myu_pos = 0;
+            double xu_neg = 0;
+            int Return_status = 0;
+            double x = 0;
+            int lengte_response = (int)(this._model.Ankers.Count + 2);
+            STR_RES_MY[] str_RES_MY = new STR_RES_MY[lengte_response];
+            int Aantal_response = 0;
+            int MomentRichting = 1;
+            int ePoerGewapend = 1;
+            TwbetWrapper.TWBET_Bepaal_Mu_voetplaat_ZenmevelAnkers(ref betonDllInfo, this._f_ck_cube, (float)(this._f_ck_cube / 1.5), 1, f_yk, 210000, 20
                                                    , RENVOTRO32_TWUTL.ts_vormtypes.VORMTYPE_RH, a_z, b_y, 0, 0, 0, 0, ankersForStress, ankersForStress.Length, A_net_bout, N_Ed, M_Ed
-                                                   , ref Mo_Ed, ref Mu_Rd, ref N_Rd, ref z, ref ImperfectieTest, ref kh
-                                                   , e_m_verdeling_N, e_m_redistributie, ref e_m_verdeling_actief, e_m_opruimen, e_m_mark1);
-            if (ImperfectieTest == 1 || ImperfectieTest == -1)
+                                                   , ref Myu_pos, ref Myu_neg, ref xu_pos, ref xu_neg, ref Return_status, ref x
+                                                   , str_RES_MY, lengte_response, ref Aantal_response, MomentRichting, ePoerGewapend);
+            if (Return_status == 1 || Return_status == -1)
             {
                 if (this._model.Mdy == 0)
                     errors.Add(new DesignError(Properties.Resources.NormaalKrachtError, "EN1992_4_2Model", "Ndz"));
@@ -477,39 +477,39 @@ namespace concretefastenings
                 return;
             }
             for (int i = 0; i < 2; i++)// only values 0 & 1 are betondruk, values 2 - ? are forces in bolts
-                if (e_m_verdeling_N[i].Sigma < 0)
-                    this._sigma_Ed = e_m_verdeling_N[i].Sigma;
+                if (str_RES_MY[i].Sigma < 0)
+                    this._sigma_Ed = str_RES_MY[i].Sigma;
 
-            double sigma_Rdmax = 0;
-            double fraction_Mu = 0;
-            TwbetWrapper.TWBET_BepaalRekenwaardeBetonDrukSterkte(ref betonDllInfo, 0, this._f_ck_cube, ref this._sigma_Rd, ref sigma_Rdmax, ref fraction_Mu);
+            double frep = 0;
+            double gamma = 0;
+            TwbetWrapper.TWBET_BepaalRekenwaardeBetonDrukSterkte(ref betonDllInfo, 0, this._f_ck_cube, ref this._sigma_Rd, ref frep, ref gamma);
             double N_h_Ed = 0;
             this._N_g_Ed = 0;
-            double A_euro_bout = this._model.Ankers[0].BoltProperties.AreaBolt;
+            double A_netto_bout = this._model.Ankers[0].BoltProperties.AreaBolt;
             double numerator_e_N = 0;
             double denominator_e_N = 0;
             double sum_e_N = 0;
             this._e_N = 0;
-            this._N_Ed = new double[e_m_verdeling_actief - 2]; 
-            int ankerradVerdeling = 0;
-            for (int i = 2; i < e_m_verdeling_actief; i++)//loop demography actief, get N_h_Ed 
+            this._N_Ed = new double[Aantal_response - 2]; 
+            int ankerIndex = 0;
+            for (int i = 2; i < Aantal_response; i++)//loop over the anchor rows, get N_h_Ed 
             {
-                this._N_g_Ed += e_m_verdeling_N[i].Sigma * e_m_verdeling_N[i].Asnetto;
-                numerator_e_N += e_m_verdeling_N[i].Sigma * e_m_verdeling_N[i].Asnetto * e_m_verdeling_N[i].z;
-                if (e_m_verdeling_N[i].Sigma > 0)
+                this._N_g_Ed += str_RES_MY[i].Sigma * str_RES_MY[i].Asnetto;
+                numerator_e_N += str_RES_MY[i].Sigma * str_RES_MY[i].Asnetto * str_RES_MY[i].z;
+                if (str_RES_MY[i].Sigma > 0)
                 {
-                    this._N_Ed[ankerradVerdeling] = e_m_verdeling_N[i].Asnetto * e_m_verdeling_N[i].Sigma;
-                    ankerradVerdeling++;
-                    denominator_e_N += e_m_verdeling_N[i].Asnetto * e_m_verdeling_N[i].z;
-                    sum_e_N += e_m_verdeling_N[i].Asnetto;
+                    this._N_Ed[ankerIndex] = str_RES_MY[i].Asnetto * str_RES_MY[i].Sigma;
+                    ankerIndex++;
+                    denominator_e_N += str_RES_MY[i].Asnetto * str_RES_MY[i].z;
+                    sum_e_N += str_RES_MY[i].Asnetto;
                 }
-                if (e_m_verdeling_N[i].Sigma > N_h_Ed)
-                    N_h_Ed = e_m_verdeling_N[i].Sigma;
+                if (str_RES_MY[i].Sigma > N_h_Ed)
+                    N_h_Ed = str_RES_MY[i].Sigma;
             }
             numerator_e_N = numerator_e_N / this._N_g_Ed;
             denominator_e_N = denominator_e_N / sum_e_N;
             this._e_N = numerator_e_N - denominator_e_N;
-            this._N_h_Ed = N_h_Ed * A_euro_bout;
+            this._N_h_Ed = N_h_Ed * A_netto_bout;
         }
         public double V_Ed
         {
