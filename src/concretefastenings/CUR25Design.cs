@@ -396,33 +396,33 @@ namespace concretefastenings
             double hms = _model.Anchorplate.UpperLeftPoint.Y - _model.Anchorplate.BottomRightPoint.Y;
 
 
-            double ec0 = 0;
+            double fcc = 0;
 
             double f_yk = _model.Ankers[0].BoltProperties.BoltSteel.f_yk;
 
-            TwbetWrapper.TWBET_Str2Betonkwaliteit(ref str_BETON_DLL_INFO, _model.Betonkwaliteit, ref ec0, ref _f_ck);
+            TwbetWrapper.TWBET_Str2Betonkwaliteit(ref str_BETON_DLL_INFO, _model.Betonkwaliteit, ref fcc, ref _f_ck);
 
 
             //optioneel voor definitieve berekening
-            double z_serie = 0;
-            double G_voetplaat_serie = 0;
-            double x_middenoordruk = 0;
-            double pos_rerste_rij = 0;
+            double xu_pos = 0;
+            double xu_neg = 0;
+            double Myu_pos = 0;
+            double Myu_neg = 0;
             int Return_status = 0;
-            double max_weerstand = 0;
+            double x = 0;
 
             int lengte_response = _model.Ankers.Count + 2;
             STR_RES_MY[] str_RES_MY = new STR_RES_MY[lengte_response];
             int Aantal_response = 0;
 
-            int verglijk = 1;
-            int NIT = 1;
+            int ePoerGewapend = 1;
+            int MomentRichting = 1;
 
             TwbetWrapper.TWBET_Bepaal_Mu_voetplaat_ZenmevelAnkers(ref str_BETON_DLL_INFO, _f_ck, (float)(_f_ck / 1.5) /* interne veelvoud bij small strain en stress  !!!*/, 1.0,
                                                                 f_yk, 210000.0, 20.0, RENVOTRO32_TWUTL.ts_vormtypes.VORMTYPE_RH, bms, hms, 0.0,0.0,0.0,0.0,
-                                                                strAnkers, strAnkers.Length, AnkerDoorsnede, Nmax, Mymax, ref x_middenoordruk, ref pos_rerste_rij,
-                                                                ref z_serie, ref G_voetplaat_serie, ref Return_status, ref max_weerstand,
-                                                                str_RES_MY, lengte_response, ref Aantal_response, NIT, verglijk);
+                                                                strAnkers, strAnkers.Length, AnkerDoorsnede, Nmax, Mymax, ref Myu_pos, ref Myu_neg,
+                                                                ref xu_pos, ref xu_neg, ref Return_status, ref x,
+                                                                str_RES_MY, lengte_response, ref Aantal_response, MomentRichting, ePoerGewapend);
 
             if (Return_status == 1 || Return_status == -1)
             {
@@ -459,9 +459,9 @@ namespace concretefastenings
             }
 
             //bepaal de rekenwaardes betondrukspanning want deze kan hoger zijn dan de anker sterkte (omlegsterkte e.d.)
-            double  out_sigma_cc_sig = 0.0;
-            double  out_sigma_cc_sig_Ed = 0.0;
-            TwbetWrapper.TWBET_BepaalRekenwaardeBetonDrukSterkte(ref str_BETON_DLL_INFO, 0, _f_ck, ref _sigma_Rd, ref out_sigma_cc_sig, ref out_sigma_cc_sig_Ed);
+            double  frep = 0.0;
+            double  gamma = 0.0;
+            TwbetWrapper.TWBET_BepaalRekenwaardeBetonDrukSterkte(ref str_BETON_DLL_INFO, 0, _f_ck, ref _sigma_Rd, ref frep, ref gamma);
 
 
 
