@@ -306,34 +306,34 @@ namespace concretefastenings
             CUR25Model cur25model = this._model as CUR25Model;
             _cur25_6_3_3.DetermineMinimumDistances(_anker.BoltProperties.Diameter, (figuur24)cur25model.Figuur24, _anker.BoltProperties.EffectiveLength, _model.AnkerProperties.ThicknessAnchorHead, _model.ConcretePlate.Dekking);
 
-            string knoopnummer;
+            string artikel;
             if (cur25model.Figuur24 == (int)figuur24.ongewapend)
             {
-                knoopnummer = "8.2.1.5"; 
+                artikel = "8.2.1.5"; 
             }
             else
             {
-                knoopnummer = "6.3.3";
+                artikel = "6.3.3";
             }
 
 
             if (_model.C2_2Needed && _model.C2_2 < _cur25_6_3_3.C_min)
-                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c2,2", _model.C2_2, "c min", _cur25_6_3_3.C_min, knoopnummer), "CUR25Model", "C2_2"));
+                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c2,2", _model.C2_2, "c min", _cur25_6_3_3.C_min, artikel), "CUR25Model", "C2_2"));
 
             if (_model.C2_1Needed && _model.C2_1 < _cur25_6_3_3.C_min)
-                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c2,1", _model.C2_1, "c min", _cur25_6_3_3.C_min, knoopnummer), "CUR25Model", "C2_1"));
+                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c2,1", _model.C2_1, "c min", _cur25_6_3_3.C_min, artikel), "CUR25Model", "C2_1"));
 
             if (_model.C1_2Needed && _model.C1_2 < _cur25_6_3_3.C_min)
-                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c1,2", _model.C1_2, "c min", _cur25_6_3_3.C_min, knoopnummer), "CUR25Model", "C1_2"));
+                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c1,2", _model.C1_2, "c min", _cur25_6_3_3.C_min, artikel), "CUR25Model", "C1_2"));
 
             if (_model.C1_1Needed && _model.C1_1 < _cur25_6_3_3.C_min)
-                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c1,1", _model.C1_1, "c min", _cur25_6_3_3.C_min, knoopnummer), "CUR25Model", "C1_1"));
+                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "c1,1", _model.C1_1, "c min", _cur25_6_3_3.C_min, artikel), "CUR25Model", "C1_1"));
 
             if (_model.S1Needed && _model.S1 < _cur25_6_3_3.S_min)
-                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "s1", _model.S1, "s,min", _cur25_6_3_3.S_min, knoopnummer), "CUR25Model", "S1"));
+                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "s1", _model.S1, "s,min", _cur25_6_3_3.S_min, artikel), "CUR25Model", "S1"));
 
             if (_model.S2Needed && _model.S2 < _cur25_6_3_3.S_min)
-                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "s2", _model.S2, "s,min", _cur25_6_3_3.S_min, knoopnummer), "CUR25Model", "S2"));
+                errors.Add(new DesignError(string.Format(DistancestotEdgesError, "s2", _model.S2, "s,min", _cur25_6_3_3.S_min, artikel), "CUR25Model", "S2"));
 
 
             return true;
