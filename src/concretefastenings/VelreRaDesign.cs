@@ -101,31 +101,31 @@ namespace concretefastenings
 
         protected override void DetermineUnityChecks()
         {
-            VelreRaModel hdim = _model as VelreRaModel;
-            if (hdim == null)
+            VelreRaModel model = _model as VelreRaModel;
+            if (model == null)
                 return;
 
-            QuatenixFastenerProperties hfp = (hdim.Ankers[0].BoltProperties as QuatenixFastenerProperties);
+            QuatenixFastenerProperties hfp = (model.Ankers[0].BoltProperties as QuatenixFastenerProperties);
             String Nvt = Properties.Resources.NVT;
 
-            if (hdim.DesignForce > hfp.KN)
+            if (model.DesignForce > hfp.KN)
             {
-                _errors.Add(new DesignError(String.Format(Properties.Resources.OptredendeKracht0KNIsGroterDanHetLasstypeVanHetAnker1KN,hdim.DesignForce,hfp.KN),
+                _errors.Add(new DesignError(String.Format(Properties.Resources.OptredendeKracht0KNIsGroterDanHetLasstypeVanHetAnker1KN,model.DesignForce,hfp.KN),
                     "VelreRaModel", "DesignForce"));
                 return;
             }
 
             for (int i = 0; i < _unitychecklist.Count; i++)
             {
-                if (hdim.DesignForce > 1.0000001)
-                    _unitychecklist[i].UnitycheckVal = hdim.DesignForce;
+                if (model.DesignForce > 1.0000001)
+                    _unitychecklist[i].UnitycheckVal = model.DesignForce;
                 else
                     _unitychecklist[i].UnitycheckVal = 1.00002;
             }
 
                 double[] afstanden;
                 bool[] ecc;
-                hdim.CalculateAfstanden(out afstanden, out ecc);
+                model.CalculateAfstanden(out afstanden, out ecc);
 
                 BoltsAndEdgesHelper edgeandboltobject = new BoltsAndEdgesHelper(afstanden, ecc);
 
@@ -136,12 +136,12 @@ namespace concretefastenings
 
                 double shortestEdgeDistance = MathUtil.Min(afstanden);
 
-                bool Bare1DHijsCase = this.Is1DHijsAnker(hfp.Description) && hdim.AnkerDim == FastenerDimension.Fastener1D;
+                bool Bare1DHijsCase = this.Is1DHijsAnker(hfp.Description) && model.AnkerDim == FastenerDimension.Fastener1D;
 
                 //Formule 1
                 if (shortestEdgeDistance > 3 * hfp.L1 && !Bare1DHijsCase)
                 {
-                    _formula1 = new VelreRa.Formula1(hdim.ConcreteCubeStrength, hfp.L1);
+                    _formula1 = new VelreRa.Formula1(model.ConcreteCubeStrength, hfp.L1);
                     _ucFormula1.SetUnityCheck("Quatenix", FailureMechanism.Betonkegelbreuk, 1.0, (_formula1.Z_1), 1);
                 }
                 else
@@ -152,7 +152,7 @@ namespace concretefastenings
                 //Formule 2
                 if (shortestEdgeDistance != 999999)
                 {
-                    _formula2 = new VelreRa.Formula2(hfp.L2, shortestEdgeDistance, hfp.Diameter, hdim.ConcreteCubeStrength);
+                    _formula2 = new VelreRa.Formula2(hfp.L2, shortestEdgeDistance, hfp.Diameter, model.ConcreteCubeStrength);
                     _ucFormula2.SetUnityCheck("Quatenix", FailureMechanism.Betonkegelbreuk, 1.0, (_formula2.Z_2), 2);
                 }
                 else
@@ -163,7 +163,7 @@ namespace concretefastenings
                 //Formule 3
                 if (!Bare1DHijsCase)
                 {
-                    _formula3 = new VelreRa.Formula3(afstanden[0], afstanden[1], afstanden[2], afstanden[3], hfp.L1, hdim.ConcreteCubeStrength);
+                    _formula3 = new VelreRa.Formula3(afstanden[0], afstanden[1], afstanden[2], afstanden[3], hfp.L1, model.ConcreteCubeStrength);
                     _ucFormula3.SetUnityCheck("Quatenix", FailureMechanism.Betonkegelbreuk, 1.0, (_formula3.Z_3), 3);
                 }
                 else
@@ -174,7 +174,7 @@ namespace concretefastenings
                 //Formule 4
                 if (combinedEdgeDistance.HasValue && !Bare1DHijsCase)
                 {
-                    _formula4 = new VelreRa.Formula4(hfp.L1, combinedEdgeDistance.Value, hdim.ConcreteCubeStrength);
+                    _formula4 = new VelreRa.Formula4(hfp.L1, combinedEdgeDistance.Value, model.ConcreteCubeStrength);
                     _ucFormula4.SetUnityCheck("Quatenix", FailureMechanism.Betonkegelbreuk, 1.0, (_formula4.Z_4), 4);
                 }
                 else
@@ -186,7 +186,7 @@ namespace concretefastenings
                 if (combinedEdgeDistance.HasValue && !Bare1DHijsCase)
                 {
                     double v1 = cornerDistance1.Value;
-                    _formula5 = new VelreRa.Formula5(v1, hfp.L1, combinedEdgeDistance.Value, hdim.ConcreteCubeStrength);
+                    _formula5 = new VelreRa.Formula5(v1, hfp.L1, combinedEdgeDistance.Value, model.ConcreteCubeStrength);
                     _ucFormula5.SetUnityCheck("Quatenix", FailureMechanism.Betonkegelbreuk, 1.0, (_formula5.Z_5), 5);
                 }
                 else
@@ -200,7 +200,7 @@ namespace concretefastenings
                 {
 
                     double v1 = cornerDistance1.Value, v2 = cornerDistance2.Value;
-                    _formula6 = new VelreRa.Formula6(v1, hfp.L1, v2, combinedEdgeDistance.Value, hdim.ConcreteCubeStrength);
+                    _formula6 = new VelreRa.Formula6(v1, hfp.L1, v2, combinedEdgeDistance.Value, model.ConcreteCubeStrength);
                     _ucFormula6.SetUnityCheck("Quatenix", FailureMechanism.Betonkegelbreuk, 1.0, (_formula6.Z_6), 6);
                 }
                 else
@@ -231,13 +231,13 @@ namespace concretefastenings
                 }
                
                 //Formule 9
-                _formula9 = new VelreRa.Formula9(hfp.ThicknessAnchorHead, hfp.L3, hdim.ConcreteCubeStrength);
+                _formula9 = new VelreRa.Formula9(hfp.ThicknessAnchorHead, hfp.L3, model.ConcreteCubeStrength);
                 _ucFormula9.SetUnityCheck("Quatenix", FailureMechanism.Uittrekken, 1.0, (_formula9.Z_9), 9);
 
                 //Formule 11, met golfschotel of met konnektie nagel
                 if (Anchor.IsGolfAnchor(hfp.Description) || Anchor.IsKonnektieAnchor(hfp.Description))
                 {
-                    _formula11 = new VelreRa.Formula11(hdim.HoogteBeton, hfp.L1, hdim.ConcreteCubeStrength);
+                    _formula11 = new VelreRa.Formula11(model.HoogteBeton, hfp.L1, model.ConcreteCubeStrength);
                     _ucFormula11.SetUnityCheck("Quatenix", FailureMechanism.Uittrekken, 1.0, (_formula11.Z_11), 11);
                 }
                 else

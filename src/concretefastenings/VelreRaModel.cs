@@ -52,10 +52,10 @@ namespace concretefastenings
 
         public override String SearchName()
         {
-            QuatenixFastenerProperties hdim = base.AnkerProperties as QuatenixFastenerProperties;
-            if (hdim != null)
+            QuatenixFastenerProperties hfp = base.AnkerProperties as QuatenixFastenerProperties;
+            if (hfp != null)
             {
-                Double kn = hdim.KN;
+                Double kn = hfp.KN;
                 return kn.ToString() + "-" + base.AnkerProperties.Length.ToString();
             }
             return null;
