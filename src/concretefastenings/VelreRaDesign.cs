@@ -124,10 +124,10 @@ namespace concretefastenings
             }
 
                 double[] afstanden;
-                bool[] ecc;
-                model.CalculateAfstanden(out afstanden, out ecc);
+                bool[] randen;
+                model.CalculateAfstanden(out afstanden, out randen);
 
-                BoltsAndEdgesHelper edgeandboltobject = new BoltsAndEdgesHelper(afstanden, ecc);
+                BoltsAndEdgesHelper edgeandboltobject = new BoltsAndEdgesHelper(afstanden, randen);
 
                 double? combinedEdgeDistance = null;
                 double? cornerDistance1 = null;
