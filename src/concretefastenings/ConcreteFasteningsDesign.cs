@@ -147,7 +147,7 @@ namespace concretefastenings
             }
             return true;
         }
-        private string GetBaseClass()
+        private string GetClassName()
         {
             return GetType().Name;
         }
@@ -160,16 +160,16 @@ namespace concretefastenings
             UnityCheck uc = sender as UnityCheck;
             if (uc != null)
             {
-                string baseClass = GetBaseClass();
+                string className = GetClassName();
                 if (uc.UnitycheckVal > 1)
                 {
                     string texthbk = Properties.Resources.QualelioUnityCheck;
-                    _errors.Add(new DesignError(String.Format(texthbk,uc.UnitycheckVal, uc.Value),baseClass, uc.PropertyName));
+                    _errors.Add(new DesignError(String.Format(texthbk,uc.UnitycheckVal, uc.Value),className, uc.PropertyName));
                 }
                 else
                 {
                     string textuc =  Properties.Resources.UnitycheckErrorText;
-                    _errors.Add(new DesignError(String.Format(textuc, uc.Mechanism, uc.Article, uc.TextValue), baseClass, uc.PropertyName));
+                    _errors.Add(new DesignError(String.Format(textuc, uc.Mechanism, uc.Article, uc.TextValue), className, uc.PropertyName));
                 }
             }
         }
