@@ -81,7 +81,7 @@ namespace concretefastenings
         public CUR25Design(CUR25Model cur25model)
         {
             this._model = cur25model;
-            this._anker = (Fastener)_model.Ankers[0];
+            this._anker = _model.Ankers[0];
             Initialize_CUR25();
         }
 

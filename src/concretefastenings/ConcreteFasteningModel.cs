@@ -214,7 +214,7 @@ namespace concretefastenings
                     _s1Needed = false;
                     _s2Needed = true;
                     fastener1.Position = new TsPoint(0, (int)(-1.0 * _s2));
-                    fastener2.Position = new TsPoint(0, (int)(0));
+                    fastener2.Position = new TsPoint(0, 0);
                     fastener3.Position = new TsPoint(0, (int)(1.0 * _s2));
                     _ankers.Add(fastener1);
                     _ankers.Add(fastener2);
@@ -268,10 +268,10 @@ namespace concretefastenings
                     break;
                 default:
                     fastener1.Position = new TsPoint((int)(-.5 * _s1), (int)(-1.0 * _s2));
-                    fastener2.Position = new TsPoint((int)(-.5 * _s1), (int)(0));
+                    fastener2.Position = new TsPoint((int)(-.5 * _s1), 0);
                     fastener3.Position = new TsPoint((int)(-.5 * _s1), (int)(1.0 * _s2));
                     fastener4.Position = new TsPoint((int)(.5 * _s1), (int)(-1.0 * _s2));
-                    fastener5.Position = new TsPoint((int)(.5 * _s1), (int)(0));
+                    fastener5.Position = new TsPoint((int)(.5 * _s1), 0);
                     fastener6.Position = new TsPoint((int)(.5 * _s1), (int)(1.0 * _s2));
                     _ankers.Add(fastener1);
                     _ankers.Add(fastener2);

@@ -224,7 +224,7 @@ namespace concretefastenings
 
                 if (this._stopDesign) return;
 
-                this._en199242_6_2_4 = new EN1992_4_2_A6_2_4(((EN1992_4_2Model)this._model).Betongescheurd, this._f_ck_cube, this._anker.BoltProperties.JawSize, this._anker.BoltProperties.Diameter);
+                this._en199242_6_2_4 = new EN1992_4_2_A6_2_4(this._model.Betongescheurd, this._f_ck_cube, this._anker.BoltProperties.JawSize, this._anker.BoltProperties.Diameter);
                 this._N_Rd_p = this._en199242_6_2_4.N_Rk_p / this._en199241_4_4_3_1_2.Gamma_M_p;
                 this._pulloutUC.SetUnityCheck("6.2.4", FailureMechanism.Uittrekken, this._N_Rd_p, this._N_h_Ed);
 
@@ -238,7 +238,7 @@ namespace concretefastenings
 
                 BoltsAndEdgesHelper helper = new BoltsAndEdgesHelper(afstanden, randen);
                 this._en199242_6_2_5 = new EN1992_4_2_A6_2_5(helper, EN1992_4_1AnchorType.CastInPlace, afstanden, randen,
-                                    this._model.Ankers.Count, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength, this._e_N);
+                                    this._model.Ankers.Count, this._f_ck_cube, this._model.Betongescheurd, this._anker.BoltProperties.EffectiveLength, this._e_N);
                 this._N_Rd_c = this._en199242_6_2_5.N_Rk_c / this._en199241_4_4_3_1_2.Gamma_M_c;
                 this._concreteConeUC.SetUnityCheck("6.2.5", FailureMechanism.Betonkegelbreuk, this._N_Rd_c, this._N_g_Ed);
 
@@ -257,7 +257,7 @@ namespace concretefastenings
                 else
                     this._splittingUC.SetUnityCheck("6.2.6", FailureMechanism.Splijten, texNVT, texNVT, texNVT);
 
-                this._en199242_6_2_7 = new EN1992_4_2_A6_2_7(EN1992_4_1AnchorType.CastInPlace, helper, this._f_ck_cube, ((EN1992_4_2Model)this._model).Betongescheurd, this._anker.BoltProperties.EffectiveLength,
+                this._en199242_6_2_7 = new EN1992_4_2_A6_2_7(EN1992_4_1AnchorType.CastInPlace, helper, this._f_ck_cube, this._model.Betongescheurd, this._anker.BoltProperties.EffectiveLength,
                                                         this._model.ConcretePlate.HoogteBeton, this._anker.BoltProperties.Diameter, this._anker.BoltProperties.JawSize, this._e_N);
                 double minN_Rk_cb = double.MaxValue;
                 this._needforcheck_6_2_7 = false;
@@ -271,7 +271,7 @@ namespace concretefastenings
                 if (minN_Rk_cb != double.MaxValue && this._needforcheck_6_2_7)
                 {
                     this._N_Rd_cb = minN_Rk_cb / this._en199241_4_4_3_1_2.Gamma_M_c;
-                    this._blowoutUC.SetUnityCheck("6.2.6", FailureMechanism.ZijdelingsUitbreken, this._N_Rd_cb, 1000 * ((EN1992_4_2Model)this._model).Ndz);
+                    this._blowoutUC.SetUnityCheck("6.2.6", FailureMechanism.ZijdelingsUitbreken, this._N_Rd_cb, 1000 * this._model.Ndz);
 
                     if (this._stopDesign) return;
                 }
@@ -318,7 +318,7 @@ namespace concretefastenings
                                             this._model.EyVdx,
                                             this._model.AngleVdx,
                                             this._model.Vdx,
-                                            ((EN1992_4_2Model)this._model).Betongescheurd,
+                                            this._model.Betongescheurd,
                                             (EN1992_4_2.Article6_3_5_2_7)model.Article6_3_5_2_7,
                                             this._model.ConcretePlate.HoogteBeton);
                     double V_Rd_c = this._en199242_6_3_5.V_Rk_c / this._gamma_Mc_tension / 1000.0;
@@ -454,7 +454,7 @@ namespace concretefastenings
             double xu_neg = 0;
             int Return_status = 0;
             double x = 0;
-            int lengte_response = (int)(this._model.Ankers.Count + 2);
+            int lengte_response = this._model.Ankers.Count + 2;
             STR_RES_MY[] str_RES_MY = new STR_RES_MY[lengte_response];
             int Aantal_response = 0;
             int MomentRichting = 1;

@@ -81,14 +81,14 @@ namespace concretefastenings
         private double CalculateHoistFactor()
         {
             double factor = 1 / Math.Cos(_topAngle / 2 * (Math.PI) / 180);
-            factor = (double)0.001 * Math.Ceiling(factor * 1000);
+            factor = 0.001 * Math.Ceiling(factor * 1000);
             return Math.Round(factor, 3, MidpointRounding.AwayFromZero); // 1.155 for 60 degrees
         }
 
         private double CalculateTopAngle()
         {
             double angle = 2 * Math.Acos(1 / _hoistFactor) * (180 / Math.PI);
-            angle = (double)0.001 * Math.Ceiling(angle * 1000);
+            angle = 0.001 * Math.Ceiling(angle * 1000);
             return Math.Round(angle, 0, MidpointRounding.AwayFromZero); // 60 for 1.155
         }
 
