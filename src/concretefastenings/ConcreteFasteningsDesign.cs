@@ -127,8 +127,7 @@ namespace concretefastenings
                 return _errors;
             if (!_model.Forces())
                 return _errors;
-            String name =  model.AnkerProperties.Description;
-            _bFoundInAnkerList = Array.IndexOf(ankerlist, name) > -1;
+            _bFoundInAnkerList = Array.IndexOf(ankerlist, model.AnkerProperties.Description) > -1;
             DetermineEquilibrium(_errors);
             DetermineUnityChecks();
             if (_errors.Count == 0)

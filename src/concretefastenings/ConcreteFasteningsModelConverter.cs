@@ -12,8 +12,7 @@ namespace concretefastenings
             if (cur25model != null)
             {
                 toModel = new EN1992_4_2Model();
-                ConcreteFasteningModel cfmodel = cur25model as ConcreteFasteningModel;
-                object toModelCopy =  SytaRel.ObjectCloner.MakeCopyOf(cfmodel);
+                object toModelCopy =  SytaRel.ObjectCloner.MakeCopyOf(cur25model);
                 if (toModelCopy != null)
                 {
                     if (toModel is ConcreteFasteningModel)
@@ -29,8 +28,7 @@ namespace concretefastenings
             if (en1992_4_2Model != null)
             {
                 toModel = new CUR25Model();
-                ConcreteFasteningModel cfmodel = en1992_4_2Model as ConcreteFasteningModel;
-                object toModelCopy =  SytaRel.ObjectCloner.MakeCopyOf(cfmodel);
+                object toModelCopy =  SytaRel.ObjectCloner.MakeCopyOf(en1992_4_2Model);
                 ConcreteFasteningModel toModelCopy2 = toModelCopy as ConcreteFasteningModel;
                 if (toModelCopy2 != null)
                 {

@@ -61,8 +61,7 @@ namespace concretefastenings
         {
             if (dll_beton_info.eNormType == BRAVEREL.NORM_TYPE.NT_TGB)
             {
-                int bijz_comb = combinatie;
-                if (NEN6720_6_1_1(ref dll_beton_info, fck, bijz_comb, ref fcd, ref frep, ref gamma) == 1)
+                if (NEN6720_6_1_1(ref dll_beton_info, fck, combinatie, ref fcd, ref frep, ref gamma) == 1)
                 {
                     return true;
                 }

@@ -55,8 +55,7 @@ namespace concretefastenings
             QuatenixFastenerProperties hfp = base.AnkerProperties as QuatenixFastenerProperties;
             if (hfp != null)
             {
-                Double kn = hfp.KN;
-                return kn.ToString() + "-" + base.AnkerProperties.Length.ToString();
+                return hfp.KN.ToString() + "-" + base.AnkerProperties.Length.ToString();
             }
             return null;
         }
