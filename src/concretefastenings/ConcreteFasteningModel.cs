@@ -108,25 +108,25 @@ namespace concretefastenings
             afstanden = new double[4 * _ankers.Count];
             randen = new bool[4 * _ankers.Count];
             double[] rafstanden = { 999999, 999999, 999999, 999999 };
-            bool[] rondes = { false, false, false, false };
+            bool[] heeftRand = { false, false, false, false };
             foreach (ConcreteEdge cedge in this.Betonranden)
             {
                 switch (cedge.Positie)
                 {
                     case ConcreteEdgePosition.Left:
-                        rondes[0] = true;
+                        heeftRand[0] = true;
                         rafstanden[0] = cedge.Point1.X;
                         break;
                     case ConcreteEdgePosition.Right:
-                        rondes[1] = true;
+                        heeftRand[1] = true;
                         rafstanden[1] = cedge.Point1.X;
                         break;
                     case ConcreteEdgePosition.Bottom:
-                        rondes[2] = true;
+                        heeftRand[2] = true;
                         rafstanden[2] = cedge.Point1.Y;
                         break;
                     case ConcreteEdgePosition.Top:
-                        rondes[3] = true;
+                        heeftRand[3] = true;
                         rafstanden[3] = cedge.Point1.Y;
                         break;
                 }
@@ -138,7 +138,7 @@ namespace concretefastenings
                 {
                     j = i * 4 + k;
                     afstanden[j] = rafstanden[k];
-                    randen[j] = rondes[k];
+                    randen[j] = heeftRand[k];
                     if (randen[j])
                     {
                         if (k == 0 || k == 1)
