@@ -234,8 +234,8 @@ namespace concretefastenings
             else
             {
                 _cur25_8_2_2_4 = new CUR25_8_2_2_4(_anker.BoltProperties.EffectiveLength, _cur25_8_2_1_4);
-                var V_Rk_cp = _cur25_8_2_2_4.V_Rk_cp / _gamma_Mcb_tension / 1000.0;
-                _concretePryOutUC.SetUnityCheck("8.2.2.4", FailureMechanism.BetonAchterUitbreken, V_Rk_cp, _V_Sd, 0);
+                var V_Rd_cp = _cur25_8_2_2_4.V_Rk_cp / _gamma_Mcb_tension / 1000.0;
+                _concretePryOutUC.SetUnityCheck("8.2.2.4", FailureMechanism.BetonAchterUitbreken, V_Rd_cp, _V_Sd, 0);
                 if (this._stopDesign) return;
             }
 
@@ -250,8 +250,8 @@ namespace concretefastenings
                                                     _model.EyVdx, _model.AngleVdx, _model.Betongescheurd, (figuur24)cur25model.Figuur24, _model.ConcretePlate.HoogteBeton);
                 
                 
-                var V_Rk_c = _cur25_8_2_2_5.V_Rk_c / _gamma_Mcb_tension / 1000.0;
-                _concreteEdgeUC.SetUnityCheck("8.2.2.5", FailureMechanism.BetonRandBreuk, V_Rk_c, _V_Sd, 0);
+                var V_Rd_c = _cur25_8_2_2_5.V_Rk_c / _gamma_Mcb_tension / 1000.0;
+                _concreteEdgeUC.SetUnityCheck("8.2.2.5", FailureMechanism.BetonRandBreuk, V_Rd_c, _V_Sd, 0);
                 if (this._stopDesign) return;
             }
             else
