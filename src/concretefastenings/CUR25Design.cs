@@ -108,19 +108,19 @@ namespace concretefastenings
             if (_errors.Count != 0)
             {
 
-                string val;
-                val = "----------";
+                string noResult;
+                noResult = "----------";
 
-                this._conceteStressUC.SetUnityCheck("NEN6720", FailureMechanism.BetonVerbrijzelen, val, val, val,0);
-                this._steelTensionUC.SetUnityCheck("8.2.1.2", FailureMechanism.StaalBreukTrek, val, val, val, 0);
-                this._pulloutUC.SetUnityCheck("8.2.1.3", FailureMechanism.Uittrekken, val, val, val, 0);
-                this._concreteConeUC.SetUnityCheck("8.2.1.4", FailureMechanism.Betonkegelbreuk, val, val, val, 0);
-                this._splittingUC.SetUnityCheck("8.2.1.5", FailureMechanism.Splijten, val, val, val, 0);
-                this._blowoutUC.SetUnityCheck("8.2.1.6", FailureMechanism.ZijdelingsUitbreken, val, val, val, 0);
-                this._shearforceUC.SetUnityCheck("8.2.2.2", FailureMechanism.StaalBreukAfschuiven, val, val, val, 0);
-                this._concretePryOutUC.SetUnityCheck("8.2.2.4", FailureMechanism.BetonAchterUitbreken, val, val, val, 0);
-                this._combinedShearAndTensionUC.SetUnityCheck("8.2.3", FailureMechanism.CombinatieTrekEnDwarskracht, val, val, val, 0);
-                this._concreteEdgeUC.SetUnityCheck("8.2.2.5", FailureMechanism.BetonRandBreuk, val, val, val, 0);
+                this._conceteStressUC.SetUnityCheck("NEN6720", FailureMechanism.BetonVerbrijzelen, noResult, noResult, noResult,0);
+                this._steelTensionUC.SetUnityCheck("8.2.1.2", FailureMechanism.StaalBreukTrek, noResult, noResult, noResult, 0);
+                this._pulloutUC.SetUnityCheck("8.2.1.3", FailureMechanism.Uittrekken, noResult, noResult, noResult, 0);
+                this._concreteConeUC.SetUnityCheck("8.2.1.4", FailureMechanism.Betonkegelbreuk, noResult, noResult, noResult, 0);
+                this._splittingUC.SetUnityCheck("8.2.1.5", FailureMechanism.Splijten, noResult, noResult, noResult, 0);
+                this._blowoutUC.SetUnityCheck("8.2.1.6", FailureMechanism.ZijdelingsUitbreken, noResult, noResult, noResult, 0);
+                this._shearforceUC.SetUnityCheck("8.2.2.2", FailureMechanism.StaalBreukAfschuiven, noResult, noResult, noResult, 0);
+                this._concretePryOutUC.SetUnityCheck("8.2.2.4", FailureMechanism.BetonAchterUitbreken, noResult, noResult, noResult, 0);
+                this._combinedShearAndTensionUC.SetUnityCheck("8.2.3", FailureMechanism.CombinatieTrekEnDwarskracht, noResult, noResult, noResult, 0);
+                this._concreteEdgeUC.SetUnityCheck("8.2.2.5", FailureMechanism.BetonRandBreuk, noResult, noResult, noResult, 0);
 
                 return;
             }

@@ -195,17 +195,17 @@ namespace concretefastenings
                 uc.SetUnityCheck("0.00", "0.00", "0.00");
             if (this._errors.Count != 0)
             {
-                string texNVT2 = "----------";
-                this._conceteStressUC.SetUnityCheck("EN1992-1-1", FailureMechanism.BetonVerbrijzelen, texNVT2, texNVT2, texNVT2);
-                this._steelTensionUC.SetUnityCheck("6.2.3", FailureMechanism.StaalBreukTrek, texNVT2, texNVT2, texNVT2);
-                this._pulloutUC.SetUnityCheck("6.2.4", FailureMechanism.Uittrekken, texNVT2, texNVT2, texNVT2);
-                this._concreteConeUC.SetUnityCheck("6.2.5", FailureMechanism.Betonkegelbreuk, texNVT2, texNVT2, texNVT2);
-                this._splittingUC.SetUnityCheck("6.2.6", FailureMechanism.Splijten, texNVT2, texNVT2, texNVT2);
-                this._blowoutUC.SetUnityCheck("6.2.7", FailureMechanism.ZijdelingsUitbreken, texNVT2, texNVT2, texNVT2);
-                this._shearforceUC.SetUnityCheck("6.3.3.1", FailureMechanism.StaalBreukAfschuiven, texNVT2, texNVT2, texNVT2);
-                this._concretePryOutUC.SetUnityCheck("6.3.4", FailureMechanism.BetonAchterUitbreken, texNVT2, texNVT2, texNVT2);
-                this._combinedShearAndTensionUC.SetUnityCheck("6.4.4.1", FailureMechanism.CombinatieTrekEnDwarskracht, texNVT2, texNVT2, texNVT2);
-                this._concreteEdgeUC.SetUnityCheck("6.3.5", FailureMechanism.BetonRandBreuk, texNVT2, texNVT2, texNVT2);
+                string noResult = "----------";
+                this._conceteStressUC.SetUnityCheck("EN1992-1-1", FailureMechanism.BetonVerbrijzelen, noResult, noResult, noResult);
+                this._steelTensionUC.SetUnityCheck("6.2.3", FailureMechanism.StaalBreukTrek, noResult, noResult, noResult);
+                this._pulloutUC.SetUnityCheck("6.2.4", FailureMechanism.Uittrekken, noResult, noResult, noResult);
+                this._concreteConeUC.SetUnityCheck("6.2.5", FailureMechanism.Betonkegelbreuk, noResult, noResult, noResult);
+                this._splittingUC.SetUnityCheck("6.2.6", FailureMechanism.Splijten, noResult, noResult, noResult);
+                this._blowoutUC.SetUnityCheck("6.2.7", FailureMechanism.ZijdelingsUitbreken, noResult, noResult, noResult);
+                this._shearforceUC.SetUnityCheck("6.3.3.1", FailureMechanism.StaalBreukAfschuiven, noResult, noResult, noResult);
+                this._concretePryOutUC.SetUnityCheck("6.3.4", FailureMechanism.BetonAchterUitbreken, noResult, noResult, noResult);
+                this._combinedShearAndTensionUC.SetUnityCheck("6.4.4.1", FailureMechanism.CombinatieTrekEnDwarskracht, noResult, noResult, noResult);
+                this._concreteEdgeUC.SetUnityCheck("6.3.5", FailureMechanism.BetonRandBreuk, noResult, noResult, noResult);
             }
             else
             {
