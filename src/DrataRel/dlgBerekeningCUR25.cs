@@ -14,7 +14,7 @@ namespace DrataRel
         private ModelDrawing _verbindingsdrawing;
         private CUR25Model _cur25Model;
         private CUR25Design _cur25Design;
-        private SoldarixZenmevelAnkerFactory _hakronterwAnkerFactory;
+        private SoldarixZenmevelAnkerFactory _soldarixZenmevelAnkerFactory;
         internal event EventHandler<EventArgs> CUR25ModelChanged;
         private Stack<Control> controlswitherrors = new Stack<Control>();
         private RectangleF _rect;
@@ -106,12 +106,12 @@ namespace DrataRel
             InitializeComponent();
             _verbindingsdrawing = ModelDrawing.Instance;
             _cur25Model = new CUR25Model();
-            _hakronterwAnkerFactory = SoldarixZenmevelAnkerFactory.Instance;
-            _hakronterwAnkerFactory.Standard = Standard.CUR25;
-            _hakronterwAnkerFactory.Dimension = _cur25Model.AnkerDim;
-            comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
-            soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);
-            _cur25Model.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(_hakronterwAnkerFactory.currentAnker.Value);
+            _soldarixZenmevelAnkerFactory = SoldarixZenmevelAnkerFactory.Instance;
+            _soldarixZenmevelAnkerFactory.Standard = Standard.CUR25;
+            _soldarixZenmevelAnkerFactory.Dimension = _cur25Model.AnkerDim;
+            comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
+            soldarixZenmevelAnkerFactoryBindingSource.Add(_soldarixZenmevelAnkerFactory);
+            _cur25Model.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(_soldarixZenmevelAnkerFactory.currentAnker.Value);
             _cur25Model.CreateAnchors();
             cUR25ModelBindingSource.Add(_cur25Model);
             this.cUR25ModelBindingSource.CurrentItemChanged += new EventHandler(this.cUR25ModelBindingSource_CurrentItemChanged);
@@ -126,10 +126,10 @@ namespace DrataRel
             InitializeComponent();
             _verbindingsdrawing = ModelDrawing.Instance;
             _cur25Model = cur25model;
-            _hakronterwAnkerFactory = SoldarixZenmevelAnkerFactory.Instance;
-            comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
-            soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);
-            _cur25Model.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(_hakronterwAnkerFactory.currentAnker.Value);
+            _soldarixZenmevelAnkerFactory = SoldarixZenmevelAnkerFactory.Instance;
+            comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
+            soldarixZenmevelAnkerFactoryBindingSource.Add(_soldarixZenmevelAnkerFactory);
+            _cur25Model.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(_soldarixZenmevelAnkerFactory.currentAnker.Value);
             _cur25Model.CreateAnchors();
             cUR25ModelBindingSource.Add(_cur25Model);
             this.cUR25ModelBindingSource.CurrentItemChanged += new EventHandler(this.cUR25ModelBindingSource_CurrentItemChanged);
@@ -230,7 +230,7 @@ namespace DrataRel
         private void cUR25ModelBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
             //eventhandler to set the (new) drawing during input!!
-            _errors = _cur25Design.DoDesign(_cur25Model, _hakronterwAnkerFactory.AnkerList, true);
+            _errors = _cur25Design.DoDesign(_cur25Model, _soldarixZenmevelAnkerFactory.AnkerList, true);
             HandleUIErrors(_errors);
             pictureBox1.Refresh();
             if (_frm != null)
@@ -276,10 +276,10 @@ namespace DrataRel
             if (curAnchor != "" && curAnchor != "[EditValue is null]")
             {
 
-                _cur25Model.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(curAnchor);
+                _cur25Model.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(curAnchor);
                 _cur25Model.CreateAnchors();
                 _cur25Model.AnkerProperties.Description = curAnchor;
-                _errors = _cur25Design.DoDesign(_cur25Model, _hakronterwAnkerFactory.AnkerList, true);
+                _errors = _cur25Design.DoDesign(_cur25Model, _soldarixZenmevelAnkerFactory.AnkerList, true);
                 HandleUIErrors(_errors);
                 pictureBox1.Refresh();
                 if (_frm != null)

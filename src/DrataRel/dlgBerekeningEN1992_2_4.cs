@@ -13,7 +13,7 @@ namespace DrataRel
         private WelroLio.ModelDrawing _verbindingsdrawing;
         private EN1992_4_2Model _en1992_4_2Model;
         private EN1992_4_2Design _en1992_4_2Design;
-        private WelroLio.SoldarixZenmevelAnkerFactory _hakronterwAnkerFactory;
+        private WelroLio.SoldarixZenmevelAnkerFactory _soldarixZenmevelAnkerFactory;
         #endregion
 
         #region Constructors
@@ -23,13 +23,13 @@ namespace DrataRel
             _verbindingsdrawing = WelroLio.ModelDrawing.Instance;
 
             _en1992_4_2Model = new EN1992_4_2Model();
-            _hakronterwAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
-            _hakronterwAnkerFactory.Standard = Standard.EN1992_4_2;
-            _hakronterwAnkerFactory.Dimension = _en1992_4_2Model.AnkerDim;
-            this.comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
-            soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);
+            _soldarixZenmevelAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
+            _soldarixZenmevelAnkerFactory.Standard = Standard.EN1992_4_2;
+            _soldarixZenmevelAnkerFactory.Dimension = _en1992_4_2Model.AnkerDim;
+            this.comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
+            soldarixZenmevelAnkerFactoryBindingSource.Add(_soldarixZenmevelAnkerFactory);
 
-            _en1992_4_2Model.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(_hakronterwAnkerFactory.currentAnker.Value);
+            _en1992_4_2Model.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(_soldarixZenmevelAnkerFactory.currentAnker.Value);
             _en1992_4_2Model.CreateAnchors();
             eN1992_4_2ModelBindingSource.Add(_en1992_4_2Model);
             eN1992_4_2ModelBindingSource.CurrentItemChanged += new EventHandler(eN1992_4_2ModelBindingSource_CurrentItemChanged);
@@ -49,12 +49,12 @@ namespace DrataRel
 
             _en1992_4_2Model = en1992_4_2Model;
 
-            _hakronterwAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
-            _hakronterwAnkerFactory.Dimension = _en1992_4_2Model.AnkerDim;
-            this.comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
-            soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);
+            _soldarixZenmevelAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
+            _soldarixZenmevelAnkerFactory.Dimension = _en1992_4_2Model.AnkerDim;
+            this.comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
+            soldarixZenmevelAnkerFactoryBindingSource.Add(_soldarixZenmevelAnkerFactory);
 
-            _en1992_4_2Model.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(_hakronterwAnkerFactory.currentAnker.Value);
+            _en1992_4_2Model.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(_soldarixZenmevelAnkerFactory.currentAnker.Value);
             _en1992_4_2Model.CreateAnchors();
             eN1992_4_2ModelBindingSource.Add(_en1992_4_2Model);
             eN1992_4_2ModelBindingSource.CurrentItemChanged += new EventHandler(eN1992_4_2ModelBindingSource_CurrentItemChanged);
@@ -158,7 +158,7 @@ namespace DrataRel
 
         void eN1992_4_2ModelBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
-            _errors = _en1992_4_2Design.DoDesign(_en1992_4_2Model, _hakronterwAnkerFactory.AnkerList, true);
+            _errors = _en1992_4_2Design.DoDesign(_en1992_4_2Model, _soldarixZenmevelAnkerFactory.AnkerList, true);
             HandleUIErrors(_errors);
             this.pictureBox1.Refresh();
             if (_frm != null)
@@ -202,10 +202,10 @@ namespace DrataRel
             string s = ((DevExpress.XtraEditors.LookUpEdit) sender).Text;
             if (s != "" && s != "[EditValue is null]")
             {
-                _en1992_4_2Model.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(s);
+                _en1992_4_2Model.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(s);
                 _en1992_4_2Model.CreateAnchors();
                 _en1992_4_2Model.AnkerProperties.Description = s;
-                _errors = _en1992_4_2Design.DoDesign(_en1992_4_2Model, _hakronterwAnkerFactory.AnkerList, true);
+                _errors = _en1992_4_2Design.DoDesign(_en1992_4_2Model, _soldarixZenmevelAnkerFactory.AnkerList, true);
                 HandleUIErrors(_errors);
                 this.pictureBox1.Refresh();
                 if (_frm != null)
@@ -280,7 +280,7 @@ namespace DrataRel
 
         public string[] AnkerList
         {
-            get { return _hakronterwAnkerFactory.AnkerList; }
+            get { return _soldarixZenmevelAnkerFactory.AnkerList; }
         }
 
         public EN1992_4_2Model En1992_4_2Model

@@ -21,7 +21,7 @@ namespace DrataRel
         private WelroLio.ModelDrawing _verbindingsdrawing;
         private VelreRaModel _velreRaModel;
         private VelreRaDesign _velreRaDesign;
-        private WelroLio.SoldarixZenmevelAnkerFactory _hakronterwAnkerFactory;
+        private WelroLio.SoldarixZenmevelAnkerFactory _soldarixZenmevelAnkerFactory;
         private RectangleF _rect;
         private XtraForm _frm;
         private PictureBox _frmPcBox;
@@ -38,14 +38,14 @@ namespace DrataRel
 			_verbindingsdrawing = WelroLio.ModelDrawing.Instance;
 
             _velreRaModel = new VelreRaModel();
-            _hakronterwAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
-            _hakronterwAnkerFactory.Standard = Standard.VelreRa;
-            _hakronterwAnkerFactory.Dimension = FastenerDimension.Fastener3D;
-            comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
+            _soldarixZenmevelAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
+            _soldarixZenmevelAnkerFactory.Standard = Standard.VelreRa;
+            _soldarixZenmevelAnkerFactory.Dimension = FastenerDimension.Fastener3D;
+            comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
 
-            soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);
+            soldarixZenmevelAnkerFactoryBindingSource.Add(_soldarixZenmevelAnkerFactory);
 
-            _velreRaModel.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(_hakronterwAnkerFactory.currentAnker.Value);
+            _velreRaModel.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(_soldarixZenmevelAnkerFactory.currentAnker.Value);
             _velreRaModel.CreateAnchors();
 
             velreRaModelBindingSource.Add(_velreRaModel);
@@ -71,13 +71,13 @@ namespace DrataRel
 			_verbindingsdrawing = WelroLio.ModelDrawing.Instance;
 
             _velreRaModel = velrera;
-            _hakronterwAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
-            _hakronterwAnkerFactory.Dimension = _velreRaModel.AnkerDim; 
-            comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
+            _soldarixZenmevelAnkerFactory = WelroLio.SoldarixZenmevelAnkerFactory.Instance;
+            _soldarixZenmevelAnkerFactory.Dimension = _velreRaModel.AnkerDim; 
+            comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
 
-            soldarixZenmevelAnkerFactoryBindingSource.Add(_hakronterwAnkerFactory);
+            soldarixZenmevelAnkerFactoryBindingSource.Add(_soldarixZenmevelAnkerFactory);
 
-            _velreRaModel.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(_hakronterwAnkerFactory.currentAnker.Value);
+            _velreRaModel.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(_soldarixZenmevelAnkerFactory.currentAnker.Value);
             _velreRaModel.CreateAnchors();
 
             velreRaModelBindingSource.Add(_velreRaModel);
@@ -211,14 +211,14 @@ namespace DrataRel
 
         private void cUR25ModelBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
-            if (_velreRaModel.AnkerDim != _hakronterwAnkerFactory.Dimension)
+            if (_velreRaModel.AnkerDim != _soldarixZenmevelAnkerFactory.Dimension)
             {
-                _hakronterwAnkerFactory.Dimension = _velreRaModel.AnkerDim;
-                comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList;
-                comboAlleAnkers.EditValue = _hakronterwAnkerFactory.Anchordescription;
+                _soldarixZenmevelAnkerFactory.Dimension = _velreRaModel.AnkerDim;
+                comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList;
+                comboAlleAnkers.EditValue = _soldarixZenmevelAnkerFactory.Anchordescription;
             }
 
-            _errors = _velreRaDesign.DoDesign(_velreRaModel, _hakronterwAnkerFactory.AnkerList, true);
+            _errors = _velreRaDesign.DoDesign(_velreRaModel, _soldarixZenmevelAnkerFactory.AnkerList, true);
             HandleUIErrors(_errors);
             pictureBox1.Refresh();
             if (_frm != null) _frm.Refresh();
@@ -234,11 +234,11 @@ namespace DrataRel
             var text = combo.Text;
             if (text != "")
             {
-                _velreRaModel.AnkerProperties = _hakronterwAnkerFactory.CreateAnchorProperties(text);
+                _velreRaModel.AnkerProperties = _soldarixZenmevelAnkerFactory.CreateAnchorProperties(text);
                 _velreRaModel.CreateAnchors();
 
                 _velreRaModel.AnkerProperties.Description = text;
-                _errors = _velreRaDesign.DoDesign(_velreRaModel, _hakronterwAnkerFactory.AnkerList, true);
+                _errors = _velreRaDesign.DoDesign(_velreRaModel, _soldarixZenmevelAnkerFactory.AnkerList, true);
                 HandleUIErrors(_errors);
                 pictureBox1.Refresh();
 
@@ -303,7 +303,7 @@ namespace DrataRel
             set 
             { 
                 soldarixZenmevelAnkerFactoryBindingSource.ResetBindings(false);
-                comboAlleAnkers.Properties.DataSource = _hakronterwAnkerFactory.AnkerList; 
+                comboAlleAnkers.Properties.DataSource = _soldarixZenmevelAnkerFactory.AnkerList; 
                 _velreRaModel = value;
                 velreRaModelBindingSource.Clear();
                 velreRaModelBindingSource.Add(_velreRaModel);
