@@ -52,7 +52,7 @@ namespace DrataRel
 
 			MyMethod();
 
-			velreRaModelBindingSource.CurrentItemChanged += cUR25ModelBindingSource_CurrentItemChanged;
+			velreRaModelBindingSource.CurrentItemChanged += velreRaModelBindingSource_CurrentItemChanged;
 
             _velreRaDesign = new VelreRaDesign(_velreRaModel);
             velreRaDesign.Add(_velreRaDesign);
@@ -84,7 +84,7 @@ namespace DrataRel
 
 			MyMethod();
 
-			velreRaModelBindingSource.CurrentItemChanged += cUR25ModelBindingSource_CurrentItemChanged;
+			velreRaModelBindingSource.CurrentItemChanged += velreRaModelBindingSource_CurrentItemChanged;
 
             _velreRaDesign = new VelreRaDesign(_velreRaModel);
             velreRaDesign.Add(_velreRaDesign);
@@ -209,7 +209,7 @@ namespace DrataRel
             if (_frm != null) _frm.Refresh();
         }
 
-        private void cUR25ModelBindingSource_CurrentItemChanged(object sender, EventArgs e)
+        private void velreRaModelBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
             if (_velreRaModel.AnkerDim != _soldarixZenmevelAnkerFactory.Dimension)
             {
