@@ -119,7 +119,7 @@ namespace DrataRel
 
         #region Methods
 
-        internal virtual void OnCur25ModelChanged(EventArgs e)
+        internal virtual void OnDrIngQuatenixModelChanged(EventArgs e)
         {
             var handler = DrIngQuatenixModelChanged;
             if (handler != null)
@@ -225,7 +225,7 @@ namespace DrataRel
 
             velreRaDesign.ResetBindings(false);
             
-            OnCur25ModelChanged(e);
+            OnDrIngQuatenixModelChanged(e);
         }
 
         private void lookUpEdit1_Properties_EditValueChanged(object sender, EventArgs e)
@@ -246,7 +246,7 @@ namespace DrataRel
                 if (_frm != null) _frm.Refresh();
 
                 velreRaDesign.ResetBindings(false);
-                OnCur25ModelChanged(e);
+                OnDrIngQuatenixModelChanged(e);
             }
         }
 
