@@ -50,7 +50,7 @@ namespace DrataRel
 
             velreRaModelBindingSource.Add(_velreRaModel);
 
-			MyMethod();
+			BindRadioGroupToAnkerDim();
 
 			velreRaModelBindingSource.CurrentItemChanged += velreRaModelBindingSource_CurrentItemChanged;
 
@@ -82,7 +82,7 @@ namespace DrataRel
 
             velreRaModelBindingSource.Add(_velreRaModel);
 
-			MyMethod();
+			BindRadioGroupToAnkerDim();
 
 			velreRaModelBindingSource.CurrentItemChanged += velreRaModelBindingSource_CurrentItemChanged;
 
@@ -97,7 +97,7 @@ namespace DrataRel
                 CreateModelDrawing(g, _rect);
         }
 
-		private void MyMethod()
+		private void BindRadioGroupToAnkerDim()
 		{
 			var binding = new Binding("SelectedIndex", velreRaModelBindingSource, "AnkerDim", true) { DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged };
 			binding.Format += binding_Format;
