@@ -55,7 +55,7 @@ namespace DrataRel
 			velreRaModelBindingSource.CurrentItemChanged += velreRaModelBindingSource_CurrentItemChanged;
 
             _velreRaDesign = new VelreRaDesign(_velreRaModel);
-            velreRaDesign.Add(_velreRaDesign);
+            velreRaDesignBindingSource.Add(_velreRaDesign);
 
             _rect = new RectangleF(pictureBox1.Location, pictureBox1.Size);
 
@@ -87,7 +87,7 @@ namespace DrataRel
 			velreRaModelBindingSource.CurrentItemChanged += velreRaModelBindingSource_CurrentItemChanged;
 
             _velreRaDesign = new VelreRaDesign(_velreRaModel);
-            velreRaDesign.Add(_velreRaDesign);
+            velreRaDesignBindingSource.Add(_velreRaDesign);
 
             _rect = new RectangleF(pictureBox1.Location, pictureBox1.Size);
 
@@ -165,7 +165,7 @@ namespace DrataRel
 					switch (error.ClassDescription)
 					{
 						case "VelreRaDesign":
-							bm = BindingContext[velreRaDesign];
+							bm = BindingContext[velreRaDesignBindingSource];
 							break;
 						case "VelreRaModel":
 							bm = BindingContext[velreRaModelBindingSource];
@@ -223,7 +223,7 @@ namespace DrataRel
             pictureBox1.Refresh();
             if (_frm != null) _frm.Refresh();
 
-            velreRaDesign.ResetBindings(false);
+            velreRaDesignBindingSource.ResetBindings(false);
             
             OnDrIngQuatenixModelChanged(e);
         }
@@ -245,7 +245,7 @@ namespace DrataRel
 
                 if (_frm != null) _frm.Refresh();
 
-                velreRaDesign.ResetBindings(false);
+                velreRaDesignBindingSource.ResetBindings(false);
                 OnDrIngQuatenixModelChanged(e);
             }
         }
@@ -431,7 +431,7 @@ namespace DrataRel
 			this.grpBerekeningsresultaten = new DevExpress.XtraEditors.GroupControl();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this.ucFormule5 = new TSUIDevExpressUtilities.UCTextControl();
-			this.velreRaDesign = new System.Windows.Forms.BindingSource(this.components);
+			this.velreRaDesignBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.ucFormula9 = new TSUIDevExpressUtilities.UCTextControl();
 			this.ucFormule4 = new TSUIDevExpressUtilities.UCTextControl();
 			this.ucFormule8 = new TSUIDevExpressUtilities.UCTextControl();
@@ -470,7 +470,7 @@ namespace DrataRel
 			((System.ComponentModel.ISupportInitialize)(this.grpBerekeningsresultaten)).BeginInit();
 			this.grpBerekeningsresultaten.SuspendLayout();
 			this.tableLayoutPanel1.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.velreRaDesign)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.velreRaDesignBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.ankerListBindingSource)).BeginInit();
@@ -1066,22 +1066,22 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule5, "ucFormule5");
 			this.ucFormule5.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule5.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula5", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormule5.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula5", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormule5.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule5, resources.GetString("ucFormule5.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule5, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule5.HelpNavigator"))));
 			this.ucFormule5.Name = "ucFormule5";
 			this.helpProvider.SetShowHelp(this.ucFormule5, ((bool)(resources.GetObject("ucFormule5.ShowHelp"))));
 			// 
-			// velreRaDesign
+			// velreRaDesignBindingSource
 			// 
-			this.velreRaDesign.DataSource = typeof(concretefastenings.VelreRaDesign);
+			this.velreRaDesignBindingSource.DataSource = typeof(concretefastenings.VelreRaDesign);
 			// 
 			// ucFormula9
 			// 
 			resources.ApplyResources(this.ucFormula9, "ucFormula9");
 			this.ucFormula9.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormula9.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula9", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormula9.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula9", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormula9.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormula9, resources.GetString("ucFormula9.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormula9, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormula9.HelpNavigator"))));
@@ -1092,7 +1092,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule4, "ucFormule4");
 			this.ucFormule4.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule4.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula4", true));
+			this.ucFormule4.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula4", true));
 			this.ucFormule4.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule4, resources.GetString("ucFormule4.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule4, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule4.HelpNavigator"))));
@@ -1103,7 +1103,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule8, "ucFormule8");
 			this.ucFormule8.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule8.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula8", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormule8.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula8", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormule8.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule8, resources.GetString("ucFormule8.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule8, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule8.HelpNavigator"))));
@@ -1114,7 +1114,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule3, "ucFormule3");
 			this.ucFormule3.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule3.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormule3.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormule3.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule3, resources.GetString("ucFormule3.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule3, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule3.HelpNavigator"))));
@@ -1125,7 +1125,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule7, "ucFormule7");
 			this.ucFormule7.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule7.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula7", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormule7.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula7", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormule7.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule7, resources.GetString("ucFormule7.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule7, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule7.HelpNavigator"))));
@@ -1136,7 +1136,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule2, "ucFormule2");
 			this.ucFormule2.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule2.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormule2.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormule2.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule2, resources.GetString("ucFormule2.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule2, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule2.HelpNavigator"))));
@@ -1147,7 +1147,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule6, "ucFormule6");
 			this.ucFormule6.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule6.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula6", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.ucFormule6.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula6", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.ucFormule6.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule6, resources.GetString("ucFormule6.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule6, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule6.HelpNavigator"))));
@@ -1158,7 +1158,7 @@ namespace DrataRel
 			// 
 			resources.ApplyResources(this.ucFormule1, "ucFormule1");
 			this.ucFormule1.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-			this.ucFormule1.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula1", true));
+			this.ucFormule1.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula1", true));
 			this.ucFormule1.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormule1, resources.GetString("ucFormule1.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormule1, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormule1.HelpNavigator"))));
@@ -1169,7 +1169,7 @@ namespace DrataRel
 			// 
 			this.ucFormula11.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
 			resources.ApplyResources(this.ucFormula11, "ucFormula11");
-			this.ucFormula11.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesign, "UcFormula11", true));
+			this.ucFormula11.DataBindings.Add(new System.Windows.Forms.Binding("EditText", this.velreRaDesignBindingSource, "UcFormula11", true));
 			this.ucFormula11.EditText = "";
 			this.helpProvider.SetHelpKeyword(this.ucFormula11, resources.GetString("ucFormula11.HelpKeyword"));
 			this.helpProvider.SetHelpNavigator(this.ucFormula11, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("ucFormula11.HelpNavigator"))));
@@ -1181,7 +1181,7 @@ namespace DrataRel
 			this.lblVerbindingVoldoetNiet.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblVerbindingVoldoetNiet.Appearance.Font")));
 			this.lblVerbindingVoldoetNiet.Appearance.ForeColor = ((System.Drawing.Color)(resources.GetObject("lblVerbindingVoldoetNiet.Appearance.ForeColor")));
 			this.lblVerbindingVoldoetNiet.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-			this.lblVerbindingVoldoetNiet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.velreRaDesign, "ConnectionSuffices", true));
+			this.lblVerbindingVoldoetNiet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.velreRaDesignBindingSource, "ConnectionSuffices", true));
 			resources.ApplyResources(this.lblVerbindingVoldoetNiet, "lblVerbindingVoldoetNiet");
 			this.lblVerbindingVoldoetNiet.Name = "lblVerbindingVoldoetNiet";
 			this.helpProvider.SetShowHelp(this.lblVerbindingVoldoetNiet, ((bool)(resources.GetObject("lblVerbindingVoldoetNiet.ShowHelp"))));
@@ -1253,7 +1253,7 @@ namespace DrataRel
 			this.grpBerekeningsresultaten.PerformLayout();
 			this.tableLayoutPanel1.ResumeLayout(false);
 			this.tableLayoutPanel1.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.velreRaDesign)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.velreRaDesignBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ankerListBindingSource)).EndInit();
@@ -1286,7 +1286,7 @@ namespace DrataRel
         private System.Windows.Forms.BindingSource velreRaModelBindingSource;
         private DevExpress.XtraEditors.LookUpEdit comboAlleAnkers;
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
-        private System.Windows.Forms.BindingSource velreRaDesign;
+        private System.Windows.Forms.BindingSource velreRaDesignBindingSource;
         private System.Windows.Forms.PictureBox pictureBox1;
         private DevExpress.XtraEditors.LabelControl lblc2_1;
         private DevExpress.XtraEditors.LabelControl lblc1_1;
