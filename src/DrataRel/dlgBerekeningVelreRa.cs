@@ -179,20 +179,20 @@ namespace DrataRel
                     {
                         if (binding.BindingMemberInfo.BindingMember == error.Id)
                         {
-							var soort = binding.Control as SpecialTextControl;
-							var soort2 = binding.Control as UCTextControl;
+							var specialTextControl = binding.Control as SpecialTextControl;
+							var ucTextControl = binding.Control as UCTextControl;
 
-							if (soort != null)
+							if (specialTextControl != null)
 							{
-								dxErrorProvider1.SetError(soort.TextControl, error.Description);
-								soort.TextControl.ForeColor = System.Drawing.Color.DarkRed;
-								controlswitherrors.Push(soort.TextControl);
+								dxErrorProvider1.SetError(specialTextControl.TextControl, error.Description);
+								specialTextControl.TextControl.ForeColor = System.Drawing.Color.DarkRed;
+								controlswitherrors.Push(specialTextControl.TextControl);
 							}
-							else if (soort2 != null)
+							else if (ucTextControl != null)
 							{
-								dxErrorProvider1.SetError(soort2.TextControl, error.Description);
-								soort2.TextControl.ForeColor = System.Drawing.Color.DarkRed;
-								controlswitherrors.Push(soort2.TextControl);
+								dxErrorProvider1.SetError(ucTextControl.TextControl, error.Description);
+								ucTextControl.TextControl.ForeColor = System.Drawing.Color.DarkRed;
+								controlswitherrors.Push(ucTextControl.TextControl);
 							}
                         }
                     }
