@@ -123,7 +123,7 @@ namespace DrataRel
                     }
                     foreach (System.Windows.Forms.Binding binding in bindingmanager.Bindings)
                     {
-                        if (((System.Windows.Forms.Binding)(binding)).BindingMemberInfo.BindingMember == designError.Id)
+                        if (binding.BindingMemberInfo.BindingMember == designError.Id)
                         {
                             TSUIDevExpressUtilities.SpecialTextControl te = binding.Control as TSUIDevExpressUtilities.SpecialTextControl;
                             TSUIDevExpressUtilities.UCTextControl uc = binding.Control as TSUIDevExpressUtilities.UCTextControl;
