@@ -182,8 +182,7 @@ namespace DrataRel
             bool found = WelroLio.SoldarixZenmevelAnkerFactory.Instance.ListAllPossibleAnchors(_en1992_4_2Model, en1992_4_2DesignMogelijkheden);
             if (found)
             {
-                var l = WelroLio.SoldarixZenmevelAnkerFactory.Instance.PossibleAnchors.ToArray();
-                WelroLio.PossibleBoltsForm frm = new WelroLio.PossibleBoltsForm(l, comboAlleAnkers);
+                WelroLio.PossibleBoltsForm frm = new WelroLio.PossibleBoltsForm(WelroLio.SoldarixZenmevelAnkerFactory.Instance.PossibleAnchors.ToArray(), comboAlleAnkers);
                 frm.Show();
                 _en1992_4_2Model.AnkerProperties = WelroLio.SoldarixZenmevelAnkerFactory.Instance.CreateAnchorProperties(currentAnkerDesc);
                 _en1992_4_2Model.CreateAnchors();
