@@ -39,9 +39,8 @@ namespace DrataRel
 
         public dlgAlgemeen()
         {
-            string strEmpty = "";
             InitializeComponent();
-            _projectgegevens = new Projectgegevens(strEmpty , txtProjectOmschrijving.Text, txtOnderdeel.Text, txtGebruiker.Text, txtKlant.Text, DateTime.Now , 
+            _projectgegevens = new Projectgegevens("" , txtProjectOmschrijving.Text, txtOnderdeel.Text, txtGebruiker.Text, txtKlant.Text, DateTime.Now , 
                                                      WelroLio.DefaultsPerCompany.Instance.RetrieveStandard());
             projectgegevensBindingSource.Add( _projectgegevens );
             projectgegevensBindingSource.CurrentItemChanged += new EventHandler(projectgegevensBindingSource_CurrentItemChanged);
