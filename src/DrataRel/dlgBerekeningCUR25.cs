@@ -166,8 +166,8 @@ namespace DrataRel
             dxErrorProvider1.ClearErrors();
             while (controlswitherrors.Count != 0)
             {
-                Control c1 = controlswitherrors.Pop();
-                c1.ForeColor = System.Drawing.Color.Black;
+                Control control = controlswitherrors.Pop();
+                control.ForeColor = System.Drawing.Color.Black;
             }
             lblVerbindingVoldoetNiet.Visible = true;
             lblVerbindingVoldoetNiet.ForeColor = System.Drawing.Color.Black;
