@@ -28,7 +28,7 @@ namespace WelroLio
 {
     public partial class frmMain : XtraForm
     {
-        private dlgBerekeningVelreRa _dglBerekeningErnstQuatenix;
+        private dlgBerekeningVelreRa _dlgBerekeningVelreRa;
         private dlgBerekeningCUR25 _dlgBerekeningCUR25;
         private dlgBerekeningEN1992_2_4 _dlgBerekeningEN1992_2_4;
         private dlgAlgemeen _dlgAlgemeen;
@@ -226,10 +226,10 @@ namespace WelroLio
                     errorcontrol = _dlgBerekeningEN1992_2_4;
                 }
                 else
-                    if (_dglBerekeningErnstQuatenix != null)
+                    if (_dlgBerekeningVelreRa != null)
                     {
-                        model = _dglBerekeningErnstQuatenix.VelreRaModel;
-                        errorcontrol = _dglBerekeningErnstQuatenix;
+                        model = _dlgBerekeningVelreRa.VelreRaModel;
+                        errorcontrol = _dlgBerekeningVelreRa;
                     }
                     else
                     {
@@ -309,8 +309,8 @@ namespace WelroLio
                 else if (_dlgAlgemeen.Projectgegevens.Norm == Standard.VelreRa)
                     rcontent = new VelreRaReportContent(_myoutput, DefaultsPerCompany.Instance.DefaultLogo,
                                                     _dlgAlgemeen.Projectgegevens,
-                                                    _dglBerekeningErnstQuatenix.VelreRaModel,
-                                                    _dglBerekeningErnstQuatenix.VelreRaDesign,
+                                                    _dlgBerekeningVelreRa.VelreRaModel,
+                                                    _dlgBerekeningVelreRa.VelreRaDesign,
                                                     img, !(iout == typeOutput.Rtf));
                 else
                     return;
@@ -461,10 +461,10 @@ namespace WelroLio
                 _dlgBerekeningCUR25.Dispose();
                 _dlgBerekeningCUR25 = null;
             }
-            else if (_dglBerekeningErnstQuatenix != null)
+            else if (_dlgBerekeningVelreRa != null)
             {
-                _dglBerekeningErnstQuatenix.Dispose();
-                _dglBerekeningErnstQuatenix = null;
+                _dlgBerekeningVelreRa.Dispose();
+                _dlgBerekeningVelreRa = null;
             }
         }
 
@@ -492,9 +492,9 @@ namespace WelroLio
                 else
                 {
                     DisposeOfDialogs();
-                    _dglBerekeningErnstQuatenix = new dlgBerekeningVelreRa();
-                    _dglBerekeningErnstQuatenix.DrIngQuatenixModelChanged += new EventHandler<EventArgs>(SomethingChanged);
-                    controlDesign = _dglBerekeningErnstQuatenix;
+                    _dlgBerekeningVelreRa = new dlgBerekeningVelreRa();
+                    _dlgBerekeningVelreRa.DrIngQuatenixModelChanged += new EventHandler<EventArgs>(SomethingChanged);
+                    controlDesign = _dlgBerekeningVelreRa;
                     xtraTabPage2.Text = WelroLio.Properties.Resources.VelreRaText;
                 }
 
@@ -516,7 +516,7 @@ namespace WelroLio
         {
             if (_dlgAlgemeen.Projectgegevens.Norm == Standard.CUR25 && _dlgBerekeningCUR25 == null ||
                 _dlgAlgemeen.Projectgegevens.Norm == Standard.EN1992_4_2 && _dlgBerekeningEN1992_2_4 == null ||
-                _dlgAlgemeen.Projectgegevens.Norm == Standard.VelreRa && _dglBerekeningErnstQuatenix == null)
+                _dlgAlgemeen.Projectgegevens.Norm == Standard.VelreRa && _dlgBerekeningVelreRa == null)
                 return true;
             return false;
         }
@@ -713,7 +713,7 @@ namespace WelroLio
                     localModel.AnkerProperties = SoldarixZenmevelAnkerFactory.Instance.CreateAnchorProperties(SoldarixZenmevelAnkerFactory.Instance.currentAnker.Value);
 
                     localModel.CreateAnchors();
-                    _dglBerekeningErnstQuatenix.VelreRaModel = localModel;
+                    _dlgBerekeningVelreRa.VelreRaModel = localModel;
                 }
 
                 _dlgAlgemeen.Projectgegevens = new Projectgegevens(
@@ -898,7 +898,7 @@ namespace WelroLio
                     }
                     else if (_dlgAlgemeen.Projectgegevens.Norm == Standard.VelreRa)
                     {
-                        BinaryWrite.Serialize(Fs, _dglBerekeningErnstQuatenix.VelreRaModel);
+                        BinaryWrite.Serialize(Fs, _dlgBerekeningVelreRa.VelreRaModel);
                     }
                     else
                         throw new System.NotSupportedException("The serialization of this model has not yet been implemented. ");
@@ -976,7 +976,7 @@ namespace WelroLio
                             localModel.AnkerProperties = SoldarixZenmevelAnkerFactory.Instance.CreateAnchorProperties(localModel.AnkerProperties.Description);
 
                             localModel.CreateAnchors();
-                            _dglBerekeningErnstQuatenix.VelreRaModel = localModel;
+                            _dlgBerekeningVelreRa.VelreRaModel = localModel;
                         }
                         else
                             throw new System.NotSupportedException("The de-serialization of this model has not yet been implemented.");

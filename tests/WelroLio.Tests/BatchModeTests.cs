@@ -77,7 +77,7 @@ namespace WelroLio.Tests
                 SaveAs(main, Path.Combine(dir, "en1992.htb"));
 
                 Choose(main, "radioGroupHijsberekening", 0);
-                var velrera = ProgramDriver.Get<dlgBerekeningVelreRa>(main, "_dglBerekeningErnstQuatenix");
+                var velrera = ProgramDriver.Get<dlgBerekeningVelreRa>(main, "_dlgBerekeningVelreRa");
                 Enter(main, 1, velrera, "txtGewichtElement", "25", "txtDekking");
                 expected["velrera"] = Values(velrera.VelreRaModel, velrera.VelreRaDesign);
                 expected["velrera"].Add(velrera.VelreRaModel.DesignForce.ToString("F2"));

@@ -24,7 +24,7 @@ namespace WelroLio.Tests
         [Theory]
         [InlineData("en-us", "radioGroupBevestigingsAnkers", 0, "_dlgBerekeningCUR25", "txtNdz", "txtVdx", "&File", "Anchor calculation according to CUR Recommendation 25", "Project data")]
         [InlineData("nl-nl", "radioGroupBevestigingsAnkers", 1, "_dlgBerekeningEN1992_2_4", "txtNdz", "txtVdx", "&Bestand", "Ankerberekening volgens EN 1992-4-2", "Projectgegevens")]
-        [InlineData("en-us", "radioGroupHijsberekening", 0, "_dglBerekeningErnstQuatenix", "txtGewichtElement", "txtDekking", "&File", "Lifting anchor calculation with the VelreRa formulas", "Project data")]
+        [InlineData("en-us", "radioGroupHijsberekening", 0, "_dlgBerekeningVelreRa", "txtGewichtElement", "txtDekking", "&File", "Lifting anchor calculation with the VelreRa formulas", "Project data")]
         public void TextReportOfTheShownDialogAndTheMenusComeInTheChosenLanguage(string language, string radioGroup, int index, string dialogField,
             string forceField, string next, string fileMenu, string title, string projectData)
         {
