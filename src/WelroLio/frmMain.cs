@@ -57,8 +57,8 @@ namespace WelroLio
                 WelroLio.Properties.Settings.Default.Language = TsTestLanguage;
             }
 
-            string cityname = DefaultsPerCompany.Instance.DefaultCompanyName;
-            CYMELIX.twlibpro.TWLIB_InitMaatwerk(BRAVEREL.TSF_CODES.tsf_Mtw_SoldarixZenmevel, BRAVEREL.TAAL.TAAL_NL, cityname, strCommandLine);
+            string companyName = DefaultsPerCompany.Instance.DefaultCompanyName;
+            CYMELIX.twlibpro.TWLIB_InitMaatwerk(BRAVEREL.TSF_CODES.tsf_Mtw_SoldarixZenmevel, BRAVEREL.TAAL.TAAL_NL, companyName, strCommandLine);
             System.Threading.Thread.CurrentThread.CurrentCulture = DefaultsPerCompany.Instance.RetrieveLanguage();
             System.Threading.Thread.CurrentThread.CurrentUICulture = DefaultsPerCompany.Instance.RetrieveLanguage();
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = ".";
