@@ -524,8 +524,8 @@ namespace WelroLio
         private void SomethingChanged(object sender, EventArgs e)
         {
             Modified = true;
-            dlgAlgemeen dig = (sender as dlgAlgemeen);
-            if (dig != null)
+            dlgAlgemeen dlg = (sender as dlgAlgemeen);
+            if (dlg != null)
                 if (IsSelectedDifferentStandard())
                     InitDesignDialog();
         }
