@@ -856,7 +856,7 @@ namespace WelroLio
                 if (Modified)
                 {
                     RefreshForm(true);
-                    if (SafeFile())
+                    if (SaveFile())
                         Modified = false;
                     RefreshForm(false);
                 }
@@ -871,14 +871,14 @@ namespace WelroLio
                 RefreshForm(true);
                 DocName = dlg.FileName;
                 InitialDirectory(Path.GetDirectoryName(dlg.FileName), true);
-                if (SafeFile())
+                if (SaveFile())
                     Modified = false;
                 RefreshForm(false);
             }
 
         }
 
-        private bool SafeFile()
+        private bool SaveFile()
         {
             try
             {
@@ -995,7 +995,7 @@ namespace WelroLio
         }
 
         /// <summary>
-        /// Lets a project file bring back only what SafeFile writes: the program's own types and the
+        /// Lets a project file bring back only what SaveFile writes: the program's own types and the
         /// primitive types, strings, arrays and generic collections of those; any other type is refused
         /// before an object of it is built.
         /// </summary>

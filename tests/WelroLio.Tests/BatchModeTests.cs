@@ -36,7 +36,7 @@ namespace WelroLio.Tests
         private static void SaveAs(frmMain main, string path)
         {
             typeof(frmMain).GetProperty("DocName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, path);
-            ProgramDriver.Call(main, "SafeFile");
+            ProgramDriver.Call(main, "SaveFile");
         }
 
         private static List<string> Values(ConcreteFasteningModel model, ConcreteFasteningsDesign design)

@@ -213,7 +213,7 @@ namespace WelroLio.Tests
                 foreach (string path in paths.Concat(new[] { paths[4] }))                 // the fifth saved again: to the top, once
                 {
                     Set(main, "DocName", path);
-                    ProgramDriver.Call(main, "SafeFile");
+                    ProgramDriver.Call(main, "SaveFile");
                 }
                 var expected = new[] { paths[4], paths[11], paths[10], paths[9], paths[8], paths[7], paths[6], paths[5], paths[3], paths[2] };
                 Assert.Equal(expected, RecentFiles(main).Select(item => item.Caption));
