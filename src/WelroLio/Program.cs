@@ -12,9 +12,9 @@ namespace WelroLio
             DevExpress.Skins.SkinManager.EnableFormSkins();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            string str = string.Empty;
+            string filename = string.Empty;
             string language = "";
-            string parameter = "";
+            string commandLine = "";
             bool iTest = false;
             bool iTestAuto = false;
             if (args.Length > 0)
@@ -23,7 +23,7 @@ namespace WelroLio
                 iTest = (args[0].CompareTo("TSTEST") == 0) || iTestAuto;
                 if (!iTest)
                 {
-                    str = args[0];
+                    filename = args[0];
                     iTestAuto = false;
                 }
                 else
@@ -34,17 +34,17 @@ namespace WelroLio
                     }
                     if (iTestAuto && (args.Length >= 3))
                     {
-                        str = args[2];
-                        str = str.Replace("/dir=", "");
-                        str = str.Replace("/DIR=", "");
+                        filename = args[2];
+                        filename = filename.Replace("/dir=", "");
+                        filename = filename.Replace("/DIR=", "");
                     }
                 }
                 for (int i = 0; i < args.Length; i++)
                 {
-                    parameter = parameter + args[i];
+                    commandLine = commandLine + args[i];
                 }
             }
-            Application.Run(new frmMain(iTest, iTestAuto, language, str, parameter));
+            Application.Run(new frmMain(iTest, iTestAuto, language, filename, commandLine));
         }
     }
 }
