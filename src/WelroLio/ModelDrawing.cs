@@ -363,11 +363,11 @@ namespace WelroLio
 			switch (_concretefasteningModel.R2pos)
 			{
 				case concretefastenings.TextPosArea.leftbottom:
-					x = (int)(_anchorplateModel.Left - (tik * 3));
+					x = _anchorplateModel.Left - (tik * 3);
 					y1 = _anchorplateModel.Bottom;
 					break;
 				case concretefastenings.TextPosArea.lefttop:
-					x = (int)(_anchorplateModel.Left - (tik * 3));
+					x = _anchorplateModel.Left - (tik * 3);
 					y1 = _anchorplateModel.Top + r2;
 					break;
 				case concretefastenings.TextPosArea.rightbottom:
@@ -377,7 +377,7 @@ namespace WelroLio
 					y1 = _anchorplateModel.Top + r2;
 					break;
 				default:
-					x = (int)(_anchorplateModel.Left - (tik * 3));
+					x = _anchorplateModel.Left - (tik * 3);
 					y1 = _anchorplateModel.Bottom;
 					break;
 
@@ -399,7 +399,7 @@ namespace WelroLio
 
 			if (x + (tik * 1.3) > _concreteModel.Right)
 			{
-				x = (int)(_anchorplateModel.Left - (tik * 3));
+				x = _anchorplateModel.Left - (tik * 3);
 			}
 			if(((x - size.Width) - (tik * 1.2)) < _concreteModel.Left)
 			{
@@ -475,7 +475,7 @@ namespace WelroLio
 
 			PointMetVar[] verticaltickmarks = _vericaltickmarks.ToArray();
 			count = verticaltickmarks.Length;
-			int widthcoordinate = (int)(_verticalMeasures.Left + _verticalMeasures.Width);
+			int widthcoordinate = _verticalMeasures.Left + _verticalMeasures.Width;
 			float measuredlocationonbothsides2 = -9999F;
 			if (bIsInvoer)
 				if(widthcoordinate < _concreteModel.Right + (editSize.Width * 8))
@@ -622,8 +622,8 @@ namespace WelroLio
 			float xFactor = 0.0F;
 			float yFactor = 0.0F;
 
-			xFactor = ((float)_boundingBoxModel.Width) / _rect.Width;
-			yFactor = ((float)_boundingBoxModel.Height) / _rect.Height;
+			xFactor = _boundingBoxModel.Width / _rect.Width;
+			yFactor = _boundingBoxModel.Height / _rect.Height;
 
 			if (xFactor < 1.0 && yFactor < 1.0)
 			{
@@ -698,7 +698,7 @@ namespace WelroLio
 				int left = _moment.Top;
 				int hookbottom;
 				int leftbottom = left + exhook;
-				int right = (int) (leftbottom + _forcelength);
+				int right = leftbottom + _forcelength;
 				int hooktop;
 				hookbottom = leftbottom;
 				hooktop = right;
