@@ -739,26 +739,26 @@ namespace WelroLio
 
 			if (_concretefasteningModel.AnkerDim == concretefastenings.FastenerDimension.Fastener2D)
 			{
-				foreach (var Ankers in _concretefasteningModel.Ankers)
+				foreach (var anker in _concretefasteningModel.Ankers)
 				{
-					_boltModel = CalcBoltRectangle2DRectangularBolt(Ankers);
+					_boltModel = CalcBoltRectangle2DRectangularBolt(anker);
 					_g.FillRectangle(_boltBrush, _boltModel);
 					_g.DrawRectangle(_boltoutlinePen, _boltModel);
 				}
 			}
 			else
 			{
-				foreach (var Ankers in _concretefasteningModel.Ankers)
+				foreach (var anker in _concretefasteningModel.Ankers)
 				{
-					_boltModel = CalcBoltRectangle(Ankers);
+					_boltModel = CalcBoltRectangle(anker);
 					_g.FillEllipse(_boltBrush, _boltModel);
 					_g.DrawEllipse(_boltoutlinePen, _boltModel);
 				}
 			}
 
-			foreach (var Ankers in _concretefasteningModel.Ankers)
+			foreach (var anker in _concretefasteningModel.Ankers)
 			{
-				DrawCenterLine(new Point(Ankers.Position.X, -Ankers.Position.Y), ((int)Ankers.BoltProperties.Diameter));
+				DrawCenterLine(new Point(anker.Position.X, -anker.Position.Y), ((int)anker.BoltProperties.Diameter));
 			}
 
 			DrawTickmarks(bIsInvoer);
