@@ -497,7 +497,7 @@ namespace WelroLio
 
 					float test = verticaltickmarks[i + 1]._pt.Y - verticaltickmarks[i]._pt.Y;
 
-					float textx = (verticaltickmarks[i]._pt.Y + verticaltickmarks[i + 1]._pt.Y) / 2.0F;
+					float texty = (verticaltickmarks[i]._pt.Y + verticaltickmarks[i + 1]._pt.Y) / 2.0F;
 
 					string str = test.ToString();
 					if (bIsInvoer)
@@ -505,17 +505,17 @@ namespace WelroLio
 
 					SizeF size = _g.MeasureString(str, measureTextFont);
 
-					textx = textx - 0.5F * size.Height;
+					texty = texty - 0.5F * size.Height;
 
 					//word wisselend aan de hogere of de lagere zijde getoond.
-					if ((textx + (0.5F * size.Height)) > verticaltickmarks[i + 1]._pt.Y)
-						textx = verticaltickmarks[i + 1]._pt.Y - (0.5F * size.Height);
+					if ((texty + (0.5F * size.Height)) > verticaltickmarks[i + 1]._pt.Y)
+						texty = verticaltickmarks[i + 1]._pt.Y - (0.5F * size.Height);
 
-					if ((textx - (0.5F * size.Height)) < measuredlocationonbothsides2)
-						textx = measuredlocationonbothsides2 + (0.5F * size.Height);
-					measuredlocationonbothsides2 = textx + (0.5F * size.Height); 
+					if ((texty - (0.5F * size.Height)) < measuredlocationonbothsides2)
+						texty = measuredlocationonbothsides2 + (0.5F * size.Height);
+					measuredlocationonbothsides2 = texty + (0.5F * size.Height); 
 
-					_g.DrawString(str, measureTextFont, Brushes.Black, widthcoordinate - (size.Width), textx);
+					_g.DrawString(str, measureTextFont, Brushes.Black, widthcoordinate - (size.Width), texty);
 				}
 			}
 			if (!_isAboutLiftingAnchors)
