@@ -448,10 +448,10 @@ namespace WelroLio
 
 				if (i + 1 < count)
 				{
-					float test = tickmarks[i + 1]._pt.X - tickmarks[i]._pt.X;
+					float distance = tickmarks[i + 1]._pt.X - tickmarks[i]._pt.X;
 
 					float textx = (tickmarks[i]._pt.X + tickmarks[i + 1]._pt.X) / 2.0F;
-					string str = test.ToString();
+					string str = distance.ToString();
 					if (bIsInvoer)
 						str = tickmarks[i]._var+"="+ str;
 					SizeF size = _g.MeasureString(str, measureTextFont);
@@ -495,11 +495,11 @@ namespace WelroLio
 								new Point(widthcoordinate, verticaltickmarks[i]._pt.Y),
 								new Point(widthcoordinate, verticaltickmarks[i + 1]._pt.Y));
 
-					float test = verticaltickmarks[i + 1]._pt.Y - verticaltickmarks[i]._pt.Y;
+					float distance = verticaltickmarks[i + 1]._pt.Y - verticaltickmarks[i]._pt.Y;
 
 					float texty = (verticaltickmarks[i]._pt.Y + verticaltickmarks[i + 1]._pt.Y) / 2.0F;
 
-					string str = test.ToString();
+					string str = distance.ToString();
 					if (bIsInvoer)
 						str = verticaltickmarks[i]._var + "=" + str;
 
