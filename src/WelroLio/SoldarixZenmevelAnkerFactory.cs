@@ -1182,17 +1182,17 @@ namespace WelroLio
 
                     if (errors == null || errors.Count == 0)
                     {
-                        List<UnityCheck> bla = concretefasteningdesign.Unitychecklist;
+                        List<UnityCheck> unitychecks = concretefasteningdesign.Unitychecklist;
 
                         if (concretefasteningdesign.GetType() == typeof(VelreRaDesign))
-                            bla.Sort(new UnityCheckComparer());
+                            unitychecks.Sort(new UnityCheckComparer());
                         else
-                            bla.Sort();
+                            unitychecks.Sort();
 
-                        BoltAndHighestUC anchor = new BoltAndHighestUC(Instance.currentAnker.Value, bla[0].Value);
+                        BoltAndHighestUC anchor = new BoltAndHighestUC(Instance.currentAnker.Value, unitychecks[0].Value);
                         PossibleAnchors.Add(anchor);
 
-                        changed.Add(searchobject, bla[0].Value);
+                        changed.Add(searchobject, unitychecks[0].Value);
                     }
                     else
                     {
