@@ -897,9 +897,9 @@ namespace WelroLio
                                     string strTest1 = description.Replace("-" + strSplit[strSplit.Length - 1], string.Empty);
                                     if (this.HBBHijsAnkersToelaatBareKracht.ContainsKey(strTest1))
                                     {
-                                        double sleutel = this.Properties.LoadGroup;
-                                        HBBHijsAnkersToelaatBareKracht.TryGetValue(strTest1, out sleutel);
-                                        this.Properties.LoadGroup = sleutel;
+                                        double toelaatbareKracht = this.Properties.LoadGroup;
+                                        HBBHijsAnkersToelaatBareKracht.TryGetValue(strTest1, out toelaatbareKracht);
+                                        this.Properties.LoadGroup = toelaatbareKracht;
                                     }
                                 }
                                 Properties.DiameterWithoutThread = BoltTable1D[i].diam_without_thread;
