@@ -866,17 +866,17 @@ namespace WelroLio
 
                        if (strSplit[1].Contains('M') || strSplit[2].Contains('M'))
                         {
-                            string strTest = strSplit[1].Contains('M') ? strSplit[1] : strSplit[2];
+                            string strSchroefdraad = strSplit[1].Contains('M') ? strSplit[1] : strSplit[2];
 
-                            if (strTest.Length == 3)
+                            if (strSchroefdraad.Length == 3)
                             {
-                                Properties.Diameter = double.Parse(strTest.Remove(0, 1)); //vb M25
+                                Properties.Diameter = double.Parse(strSchroefdraad.Remove(0, 1)); //vb M25
                                 Properties.Length = double.Parse(strSplit[2]);
                             }
                             else
                             {
-                                string strTest1 = strTest.Remove(0, 3);//vb MRd25
-                                Properties.Diameter = double.Parse(strTest1);
+                                string strDiameter = strSchroefdraad.Remove(0, 3);//vb MRd25
+                                Properties.Diameter = double.Parse(strDiameter);
 
                                 Properties.Length = double.Parse(strSplit[2]);
                             }
