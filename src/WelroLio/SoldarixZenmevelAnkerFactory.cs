@@ -894,11 +894,11 @@ namespace WelroLio
                                 Properties.LoadGroup = BoltTable1D[i].LoadGroup;
                                 if (concretefastenings.Anchor.IsHBBBoltAnchor(description))
                                 {
-                                    string strTest1 = description.Replace("-" + strSplit[strSplit.Length - 1], string.Empty);
-                                    if (this.HBBHijsAnkersToelaatBareKracht.ContainsKey(strTest1))
+                                    string strAnkerZonderUitvoering = description.Replace("-" + strSplit[strSplit.Length - 1], string.Empty);
+                                    if (this.HBBHijsAnkersToelaatBareKracht.ContainsKey(strAnkerZonderUitvoering))
                                     {
                                         double toelaatbareKracht = this.Properties.LoadGroup;
-                                        HBBHijsAnkersToelaatBareKracht.TryGetValue(strTest1, out toelaatbareKracht);
+                                        HBBHijsAnkersToelaatBareKracht.TryGetValue(strAnkerZonderUitvoering, out toelaatbareKracht);
                                         this.Properties.LoadGroup = toelaatbareKracht;
                                     }
                                 }
