@@ -1014,7 +1014,7 @@ namespace WelroLio
                     str1 = str1.Replace(",", ".");
                     double kN = double.Parse(str1);
                     double length = double.Parse(str2);
-                    double diam = 0;
+                    double k = 0;
                     double h1 = 0;
                     double l = 0;
                     double b = 0;
@@ -1024,7 +1024,7 @@ namespace WelroLio
                     int row = FindClosestRowInRange(this.CalculationTableBoltTable2D, kN);
                     if (row == -1)
                         throw new Exception("bolt not found in table 2d");
-                    diam = CalculationTableBoltTable2D[row].k;
+                    k = CalculationTableBoltTable2D[row].k;
                     h1 = CalculationTableBoltTable2D[row].h;
                     l = CalculationTableBoltTable2D[row].c;
                     b = CalculationTableBoltTable2D[row].b;
@@ -1032,12 +1032,12 @@ namespace WelroLio
                     QuatenixFastenerProperties properties1 = Properties as QuatenixFastenerProperties;
                     if (kN < 75)
                     {
-                        l1 = length - 20 + diam;
+                        l1 = length - 20 + k;
                         l2 = L = length - 20 - h1;
                     }
                     else
                     {
-                        l1 = length - 40 + diam;
+                        l1 = length - 40 + k;
                         l2 = L = length - 40 - h1;
                     }
                     if(null != properties1)
