@@ -1016,7 +1016,7 @@ namespace WelroLio
                     double length = double.Parse(str2);
                     double k = 0;
                     double h1 = 0;
-                    double l = 0;
+                    double c = 0;
                     double b = 0;
                     double l2 = 0;
                     double l1 = 0;
@@ -1026,7 +1026,7 @@ namespace WelroLio
                         throw new Exception("bolt not found in table 2d");
                     k = CalculationTableBoltTable2D[row].k;
                     h1 = CalculationTableBoltTable2D[row].h;
-                    l = CalculationTableBoltTable2D[row].c;
+                    c = CalculationTableBoltTable2D[row].c;
                     b = CalculationTableBoltTable2D[row].b;
 
                     QuatenixFastenerProperties properties1 = Properties as QuatenixFastenerProperties;
@@ -1049,7 +1049,7 @@ namespace WelroLio
                         properties1.Length = length;
                         properties1.KN = kN;
                         properties1.Width = this.CalculationTableBoltTable2D[row].l;
-                        properties1.Height = l;
+                        properties1.Height = c;
                         properties1.Diameter = this.CalculationTableBoltTable2D[row].diam;
                         properties1.ThicknessAnchorHead = 2 * b;
                     }
