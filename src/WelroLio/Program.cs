@@ -15,16 +15,16 @@ namespace WelroLio
             string filename = string.Empty;
             string language = "";
             string commandLine = "";
-            bool iTest = false;
-            bool iTestAuto = false;
+            bool bTsTest = false;
+            bool bTsTestAuto = false;
             if (args.Length > 0)
             {
-                iTestAuto = args[0].ToLower() == "/tstestauto";
-                iTest = (args[0].CompareTo("TSTEST") == 0) || iTestAuto;
-                if (!iTest)
+                bTsTestAuto = args[0].ToLower() == "/tstestauto";
+                bTsTest = (args[0].CompareTo("TSTEST") == 0) || bTsTestAuto;
+                if (!bTsTest)
                 {
                     filename = args[0];
-                    iTestAuto = false;
+                    bTsTestAuto = false;
                 }
                 else
                 {
@@ -32,7 +32,7 @@ namespace WelroLio
                     {
                         language = ((args[1].CompareTo("/taal=en-us") == 0) || (args[1].CompareTo("/taal=engels") == 0)) || (args[1].CompareTo("/taal=english") == 0) ? "en-us" : "nl-nl";
                     }
-                    if (iTestAuto && (args.Length >= 3))
+                    if (bTsTestAuto && (args.Length >= 3))
                     {
                         filename = args[2];
                         filename = filename.Replace("/dir=", "");
@@ -44,7 +44,7 @@ namespace WelroLio
                     commandLine = commandLine + args[i];
                 }
             }
-            Application.Run(new frmMain(iTest, iTestAuto, language, filename, commandLine));
+            Application.Run(new frmMain(bTsTest, bTsTestAuto, language, filename, commandLine));
         }
     }
 }
