@@ -722,8 +722,8 @@ namespace WelroLio
                     _dlgAlgemeen.Projectgegevens.Onderdeel,
                     _dlgAlgemeen.Projectgegevens.Gebruiker,
                     _dlgAlgemeen.Projectgegevens.Klant,
-                    _dlgAlgemeen.Projectgegevens.Datum, (Standard)Enum.Parse(typeof(Standard),
-                    _dlgAlgemeen.Projectgegevens.Norm.ToString()));
+                    _dlgAlgemeen.Projectgegevens.Datum,
+                    _dlgAlgemeen.Projectgegevens.Norm);
 
                 Modified = false;
             }
